@@ -1,0 +1,716 @@
+using System;
+using System.Text;
+
+namespace MelroVo
+{
+    public partial class RemoteMCU
+    {
+        public partial class RegDINTRIGGER
+        {
+            #region MyRegion
+            public MODBUSRESULT ReadDinInfo()
+            {
+                MODBUSRESULT ret;
+                string text = "";
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        for (int i = 0; i < 10; i++)
+                        {
+                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 0, 1), DIN_current_value);
+                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 1, 1), DIN_current_value);
+                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 2, 1), DIN_current_value);
+                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 3, 1), DIN_current_value);
+                        }
+                        return MODBUSRESULT.OK;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+            }
+            #endregion
+
+            public MODBUSRESULT ReadCurrData()
+            {
+                string text = "";
+                text = "";
+
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x04, DIN_current_value, 0x12, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        for (int i = 0; i < 8; i++)
+                        {
+                            _DIN_current[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
+                        }
+                        for (int i = 0; i < 4; i++)
+                        {
+                            _DIN_Curr_Counter[i] = Convert.ToUInt32(Modbus.GetRegValue(text, (10) + (2 * i), 2), DIN_current_value);
+                        }
+                        return MODBUSRESULT.OK;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+
+
+            }
+
+            public MODBUSRESULT Read()
+            {
+                string text = "";
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        for (int i = 0; i < 8; i++)
+                        {
+                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
+                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 8), 1), DIN_current_value);
+                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 16), 1), DIN_current_value);
+                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 24), 1), DIN_current_value);
+                        }
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+
+                byte[] chTemp = new byte[2];
+
+                text = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Counter_Starting_valueH_address, 18, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    System.Diagnostics.Trace.WriteLine(text);
+
+                    try
+                    {
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 0, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 1, 1), DIN_current_value);
+                        _DIN_Counter2[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 2, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 3, 1), DIN_current_value);
+                        _DIN_Counter2[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 4, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 5, 1), DIN_current_value);
+                        _DIN_Counter2[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 6, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 7, 1), DIN_current_value);
+                        _DIN_Counter2[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 8, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 9, 1), DIN_current_value);
+                        _DIN_Counter2[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 10, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 11, 1), DIN_current_value);
+                        _DIN_Counter2[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 12, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 13, 1), DIN_current_value);
+                        _DIN_Counter3[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 14, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 15, 1), DIN_current_value);
+                        _DIN_Counter3[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 16, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 17, 1), DIN_current_value);
+                        _DIN_Counter3[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 18, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 19, 1), DIN_current_value);
+                        _DIN_Counter3[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 20, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 21, 1), DIN_current_value);
+                        _DIN_Counter3[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 22, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 23, 1), DIN_current_value);
+                        _DIN_Counter3[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 24, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 25, 1), DIN_current_value);
+                        _DIN_Counter4[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 26, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 27, 1), DIN_current_value);
+                        _DIN_Counter4[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 28, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 29, 1), DIN_current_value);
+                        _DIN_Counter4[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 30, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 31, 1), DIN_current_value);
+                        _DIN_Counter4[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 32, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 33, 1), DIN_current_value);
+                        _DIN_Counter4[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 34, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 35, 1), DIN_current_value);
+                        _DIN_Counter4[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+
+                text = "";
+                string wdata = "";
+
+                wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr0, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                                break;
+                            bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                            bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                            str += System.Text.Encoding.Unicode.GetString(bytes);
+                        }
+                        _DinInterval1 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+                wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr0, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinTotal1 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+
+                //interval 1
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr1, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinInterval2 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr1, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinTotal2 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+                //interval 2
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr2, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = "";
+                            xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinInterval3 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr2, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinTotal3 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+
+                //interval 3
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr3, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinInterval4 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+                text = "";
+                wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr3, 0x80);
+                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                System.Threading.Thread.Sleep(30);
+
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        string str = "";
+                        byte[] bytes = new byte[2];
+
+                        for (int j = 0; j < 0x40; j++)
+                        {
+
+                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            if (xx == "0000")
+                            {
+                                break;
+                            }
+                            {
+                                {
+                                    bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                    bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                    str += System.Text.Encoding.Unicode.GetString(bytes);
+                                }
+                            }
+                        }
+                        _DinTotal4 = str;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+
+                }
+                else
+                    return ret;
+
+                wdata = "";
+                for (int i = 0; i < 8; i++)
+                {
+                    text = "";
+                    wdata = LoadCustom(0x8380, (UInt16)(0x7800 + i * 0x80 * 3), 0x80);
+                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    System.Threading.Thread.Sleep(30);
+
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    if (ret == MODBUSRESULT.OK)
+                    {
+                        try
+                        {
+                            string str = "";
+                            byte[] bytes = new byte[2];
+
+                            for (int j = 0; j < 0x40; j++)
+                            {
+
+                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                if (xx == "0000")
+                                {
+                                    break;
+                                }
+                                {
+                                    {
+                                        bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                        bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                        str += System.Text.Encoding.Unicode.GetString(bytes);
+                                    }
+                                }
+                            }
+                            _DinRecovery[i] = str;
+                        }
+                        catch
+                        {
+                            return MODBUSRESULT.DataFormatError;
+                        }
+
+                    }
+                    else
+                        return ret;
+
+                    //告警文字
+                    text = "";
+                    wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 1) * 0x80), 0x80);
+                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    System.Threading.Thread.Sleep(30);
+
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    if (ret == MODBUSRESULT.OK)
+                    {
+                        try
+                        {
+                            string str = "";
+                            byte[] bytes = new byte[2];
+
+                            for (int j = 0; j < 0x40; j++)
+                            {
+
+                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                if (xx == "0000")
+                                {
+                                    break;
+                                }
+                                {
+                                    {
+                                        bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                        bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+
+                                        str += System.Text.Encoding.Unicode.GetString(bytes);
+                                    }
+                                }
+                            }
+                            _DinAlarm[i] = str;
+                        }
+                        catch
+                        {
+                            return MODBUSRESULT.DataFormatError;
+                        }
+
+                    }
+                    else
+                        return ret;
+
+
+                    text = "";
+                    wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 2) * 0x80), 0x80);
+                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    System.Threading.Thread.Sleep(30);
+
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    if (ret == MODBUSRESULT.OK)
+                    {
+                        try
+                        {
+                            string str = "";
+                            byte[] bytes = new byte[2];
+
+                            for (int j = 0; j < 0x40; j++)
+                            {
+
+                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                if (xx == "0000")
+                                {
+                                    break;
+                                }
+                                {
+                                    {
+                                        bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
+                                        bytes[1] = Convert.ToByte(xx.Substring(2, 2), DIN_current_value);
+                                        str += System.Text.Encoding.Unicode.GetString(bytes);
+                                    }
+                                }
+                            }
+                            _DinChange[i] = str;
+                        }
+                        catch
+                        {
+                            return MODBUSRESULT.DataFormatError;
+                        }
+
+                    }
+                    else
+                        return ret;
+
+                }
+
+                //DIN2-4 Debounce
+                text = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Debounce_address, 3, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        _DIN2_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 0, 1), DIN_current_value);
+                        _DIN3_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 1, 1), DIN_current_value);
+                        _DIN4_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 2, 1), DIN_current_value);
+
+                        return MODBUSRESULT.OK;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+
+            }
+
+            public MODBUSRESULT Export_Read()
+            {
+                string text = "";
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        for (int i = 0; i < 8; i++)
+                        {
+                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
+                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 8), 1), DIN_current_value);
+                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 16), 1), DIN_current_value);
+                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 24), 1), DIN_current_value);
+                        }
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+
+                text = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out text);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    try
+                    {
+                        for (int i = 0; i < 10; i++)
+                        {
+                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 0, 1), DIN_current_value);
+                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 1, 1), DIN_current_value);
+                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 2, 1), DIN_current_value);
+                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 3, 1), DIN_current_value);
+                        }
+                        return MODBUSRESULT.OK;
+                    }
+                    catch
+                    {
+                        return MODBUSRESULT.DataFormatError;
+                    }
+                }
+                else
+                    return ret;
+            }
+        }
+    }
+}
