@@ -416,7 +416,7 @@ namespace MelroVo
                 {
                     return res;
                 }
-                res = objMB.ReadMultiRegister(this.Addr.ToString("X2"), 0x04, 5000, 8, out srcData);
+                res = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x04, 5000, 8, out srcData);
                 if (res == MODBUSRESULT.OK)
                 {
                     string str = "";

@@ -1,18 +1,10 @@
 using System;
 using System.Text;
 using System.IO.Ports;
-using MyIOC;
-using MyIOC.MyAlarm;
-using MyIOC.MyModbus;
-using MyIOC.MyWfp;
-using MyIOC.MyLog;
-using MyIOC.MyLan;
-using Toolkit.MyConfig;
 using System.Net;
 using System.Net.Sockets;
 using System.Data;
 using static System.Net.WebRequestMethods;
-using Ping = MyIOC.MyLog.Ping;
 
 namespace MelroVo
 {
@@ -107,7 +99,7 @@ namespace MelroVo
                         }
                         _Hw_device_id = (string)Dstr;
                         Dstr = "";
-                        for (i = 64; i < WfpRTSCls.MaxAlmInfo; i++)
+                        for (i = 64; i < RemoteMCU.MaxAlmInfo; i++)
                         {
                             string lb_dstr;
                             lb_dstr = Modbus.GetByteValue(str, i, ModbusDataType.UInt8_Num);
@@ -120,7 +112,7 @@ namespace MelroVo
                         }
                         _Hw_device_pwd = (string)Dstr;
                         Dstr = "";
-                        for (i = WfpRTSCls.MaxAlmInfo; i < 160; i++)
+                        for (i = RemoteMCU.MaxAlmInfo; i < 160; i++)
                         {
                             string lb_dstr;
                             lb_dstr = Modbus.GetByteValue(str, i, ModbusDataType.UInt8_Num);
@@ -247,7 +239,7 @@ namespace MelroVo
                     return ret;
                 }
                 str = "";
-                Wrstr = LoadCustom(0x8300, 0xA040, WfpRTSCls.MaxAlmInfo);
+                Wrstr = LoadCustom(0x8300, 0xA040, RemoteMCU.MaxAlmInfo);
                 objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
                 //获取数据
                 System.Threading.Thread.Sleep(200);
@@ -1027,9 +1019,9 @@ namespace MelroVo
                         while (cpylength_sum < _Hw_device_cert.Length)
                         {
                             cpylength = _Hw_device_cert.Length - cpylength_sum;
-                            if (cpylength > WfpRTSCls.MaxAlmInfo)
+                            if (cpylength > RemoteMCU.MaxAlmInfo)
                             {
-                                cpylength = WfpRTSCls.MaxAlmInfo;
+                                cpylength = RemoteMCU.MaxAlmInfo;
                             }
                             str = "";
                             for (int j = 0; j < cpylength; j++)
@@ -1050,9 +1042,9 @@ namespace MelroVo
                         while (cpylength_sum < _Hw_device_cert_key.Length)
                         {
                             cpylength = _Hw_device_cert_key.Length - cpylength_sum;
-                            if (cpylength > WfpRTSCls.MaxAlmInfo)
+                            if (cpylength > RemoteMCU.MaxAlmInfo)
                             {
-                                cpylength = WfpRTSCls.MaxAlmInfo;
+                                cpylength = RemoteMCU.MaxAlmInfo;
                             }
                             str = "";
                             for (int j = 0; j < cpylength; j++)

@@ -2,9 +2,6 @@
 
 namespace MelroVo
 {
-    using MQTTnet.Core.Client;
-    using MQTTnet.Core.Packets;
-    using MQTTnet.Core.Protocol;
     using System;
     using System.Diagnostics;
     using System.IO.Ports;

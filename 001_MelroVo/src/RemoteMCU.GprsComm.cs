@@ -7,6 +7,8 @@ namespace MelroVo
     {
         public partial class RegGPRS_COF
         {
+            const int EEP_COM1_address = GprsInfo_address;
+            const int MaxAlmInfo = 0x40;
             /// <summary>
             /// 写GPRS网络参数配置寄存器
             /// </summary>

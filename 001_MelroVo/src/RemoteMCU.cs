@@ -55,6 +55,7 @@ namespace MelroVo
         //初始化
         public void RemoteMCUSet(byte addr, string PName, int PBaud,System.IO.Ports.Parity parity, int timeout, int mode)
         {
+            Addr = addr;
             CommName = PName;
             objMB.ModbusSet(PName, PBaud,parity, timeout, mode);
             _UserInfo.RegUserInfoSet(addr, objMB);

@@ -1,8 +1,3 @@
-using MODBUS;
-using MQTTnet;
-using MQTTnet.Client;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System;
 using System.IO.Ports;
 using System.Net.Sockets;

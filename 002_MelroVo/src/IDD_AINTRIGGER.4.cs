@@ -152,18 +152,18 @@ namespace MelroVo
                 f1.Show(this);
                 f1.ActionMessage("Ai信息读取中(Ai Info. reading)...");
 
-                _ret = MODBUSRESULT.RESULT_FAILURE;
+                _ret = MODBUSRESULT.UnknownError;
                 _ret = frmLogin.objMCU.AINTRIGGER.Read();
-                if (_ret == MODBUSRESULT.RESULT_OK)
+                if (_ret == MODBUSRESULT.OK)
                 {
                     loaddata();
                     bAIN_TRIGGER_DATA = true;
                 }
 
-                _ret = MODBUSRESULT.RESULT_FAILURE;
+                _ret = MODBUSRESULT.UnknownError;
 
                 _ret = frmLogin.objMCU.AinData.Read();
-                if (_ret == MODBUSRESULT.RESULT_OK)
+                if (_ret == MODBUSRESULT.OK)
                 {
                     loadAindata();
                     bAIN_TRIGGER_DATA = true;
@@ -256,12 +256,12 @@ namespace MelroVo
 
 
                     putdata();
-                    _ret = MODBUSRESULT.RESULT_FAILURE;
+                    _ret = MODBUSRESULT.UnknownError;
                     _ret = frmLogin.objMCU.AINTRIGGER.Write();
-                    if (_ret == MODBUSRESULT.RESULT_OK)
+                    if (_ret == MODBUSRESULT.OK)
                     {
                         ret = frmLogin.objMCU.DEVICE_COF.Write_Save();
-                        if (ret == MODBUSRESULT.RESULT_OK)
+                        if (ret == MODBUSRESULT.OK)
                         {
                             bEthernet_DATA = true;
                         }
@@ -565,10 +565,10 @@ namespace MelroVo
                 f1.Show(this);
                 f1.ActionMessage("Ai信息读取中(Ai Info. reading)...");
 
-                _ret = MODBUSRESULT.RESULT_FAILURE;
+                _ret = MODBUSRESULT.UnknownError;
 
                 _ret = frmLogin.objMCU.AinData.Read();
-                if (_ret == MODBUSRESULT.RESULT_OK)
+                if (_ret == MODBUSRESULT.OK)
                 {
                     loadAindata();
                     bAIN_TRIGGER_DATA = true;

@@ -1247,9 +1247,9 @@ namespace MelroVo
             listView1.Items.Clear();
             try
             {
-                _ret = MODBUSRESULT.UNKNOWN_ERROR;
+                _ret = MODBUSRESULT.UnknownError;
                 _ret = frmLogin.objMCU.ASSOCIATE.Read();
-                if (_ret == MODBUSRESULT.NO_ERROR)
+                if (_ret == MODBUSRESULT.OK)
                 {
                     loaddata();
                     Array.Clear(frmLogin.objMCU.ASSOCIATE.Event_Action, 0, frmLogin.objMCU.ASSOCIATE.Event_Action.Length);
@@ -1276,13 +1276,13 @@ namespace MelroVo
                  if (MessageBox.Show(this, "是否写入(Sure to write in？)\n", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                  {
                     putdata();
-                    _ret = MODBUSRESULT.UNKNOWN_ERROR;
+                    _ret = MODBUSRESULT.UnknownError;
                     _ret = frmLogin.objMCU.ASSOCIATE.Write();
                     Array.Clear(frmLogin.objMCU.ASSOCIATE.Event_Action, 0, frmLogin.objMCU.ASSOCIATE.Event_Action.Length);
-                    if (ret == MODBUSRESULT.NO_ERROR)
+                    if (ret == MODBUSRESULT.OK)
                     {
                         ret = frmLogin.objMCU.DEVICE_COF.Write_Save();
-                        if (ret == MODBUSRESULT.NO_ERROR)
+                        if (ret == MODBUSRESULT.OK)
                         {
                             flag = true;
                         }

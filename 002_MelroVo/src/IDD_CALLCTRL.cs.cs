@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using MODBUS;
 using MelroVo.BaseClass;
 
 namespace MelroVo
@@ -675,9 +674,9 @@ namespace MelroVo
 			bool result = false;
 			try
 			{
-				_ret = MODBUSRESULT.MODBUS_UNKNOW_ERROR;
+				_ret = MODBUSRESULT.UnknownError;
 				_ret = frmLogin.objMCU.CALLCTRL.Read();
-				if (_ret == MODBUSRESULT.MODBUS_OK)
+				if (_ret == MODBUSRESULT.OK)
 				{
 					loaddata();
 					result = true;
@@ -704,12 +703,12 @@ namespace MelroVo
 				{
 					putdata();
 					//write
-					_ret=MODBUSRESULT.MODBUS_UNKNOW_ERROR;
+					_ret=MODBUSRESULT.UnknownError;
 					_ret = frmLogin.objMCU.CALLCTRL.Write();
-					if (ret == MODBUSRESULT.MODBUS_OK)
+					if (ret == MODBUSRESULT.OK)
 					{
 						ret = frmLogin.objMCU.DEVICE_COF.Write_Save();	//储存
-						if (ret == MODBUSRESULT.MODBUS_OK)
+						if (ret == MODBUSRESULT.OK)
 						{
 							result = true;
 						}

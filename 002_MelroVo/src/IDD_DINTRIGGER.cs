@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using MelroVo.BaseClass;
-using MODBUS;
 
 namespace MelroVo
 {
@@ -230,13 +229,13 @@ namespace MelroVo
                     msgDlg.ActionMessage("Di数据读取...");
                 else
                     msgDlg.ActionMessage("Di data reading...");
-                _ret = MODBUSRESULT.MODBUS_RESULT_NORESPONSE;//初始化modbus交换结果 
+                _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果 
                 _ret = frmLogin.objMCU.DINTRIGGER.ReadCurrData();
-                _ret = MODBUSRESULT.MODBUS_RESULT_NORESPONSE;//初始化modbus交换结果
+                _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
                 _ret = frmLogin.objMCU.DINTRIGGER.Read();
-                _ret = MODBUSRESULT.MODBUS_RESULT_NORESPONSE;//初始化modbus交换结果
+                _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
                 _ret = frmLogin.objMCU.DINTRIGGER.ReadDinInfo();
-                if (_ret == MODBUSRESULT.MODBUS_RESULT_SUCCESS)
+                if (_ret == MODBUSRESULT.OK)
                 {
                     loaddata(); loadcurrdata(); isdone = true;
                 }
@@ -279,15 +278,15 @@ namespace MelroVo
                         msgDlg.ActionMessage("Di data writing...");
                     putdata();
                    
-                    _ret = MODBUSRESULT.MODBUS_RESULT_NORESPONSE;//初始化modbus交换结果
+                    _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
                     _ret = frmLogin.objMCU.DINTRIGGER.Write();
 
-                    _ret = MODBUSRESULT.MODBUS_RESULT_NORESPONSE;//初始化modbus交换结果
+                    _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
                     _ret = frmLogin.objMCU.DINTRIGGER.WriteDinInfo();
-                    if (ret == MODBUSRESULT.MODBUS_RESULT_SUCCESS)
+                    if (ret == MODBUSRESULT.OK)
                     {
                         ret = frmLogin.objMCU.DEVICE_COF.Write_Save();
-                        if (ret == MODBUSRESULT.MODBUS_RESULT_SUCCESS)
+                        if (ret == MODBUSRESULT.OK)
                         {
                             isdone = true;
                         }

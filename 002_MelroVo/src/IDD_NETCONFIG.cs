@@ -418,7 +418,7 @@ namespace MelroVo
 				{
 					_ret = (MODBUSRESULT)(-6);
 					_ret = _objMCU.NETCONFIG.Read();
-					if (_ret == MODBUSRESULT.SUCCESS)
+					if (_ret == MODBUSRESULT.OK)
 					{
 						loaddata();
 						flag = true;
@@ -455,10 +455,10 @@ namespace MelroVo
 					putdata();
 					_ret = (MODBUSRESULT)(-6);
 					_ret = objMCU.NETCONFIG.Write();
-					if (ret == MODBUSRESULT.SUCCESS)
+					if (ret == MODBUSRESULT.OK)
 					{
 						ret = objMCU.DEVICE_COF.Write_Save();
-						if (ret == MODBUSRESULT.SUCCESS)
+						if (ret == MODBUSRESULT.OK)
 						{
 							flag = true;
 						}

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Text;
 using System.Management;
 using MelroVo.BaseClass;
-using MelroVo.Modbus;
 using MelroVo.Dialog;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO.Ports;
 using MelroVo.BaseClass;
-using MODBUS;
 using MelroVo.Slave;
 using MelroVo.Dialog;
 
@@ -379,7 +378,7 @@ namespace MelroVo.Dialog
                     {
                         str += "00";//全部默认为不可写
                     }
-                    sub = RemoteMCU.LoadCustom(33280, frmLogin.objMCU.SlaveReg.A_DevInfo, str.Length / 2);
+                    sub = RemoteMCU.LoadCustom(33280, (uint)frmLogin.objMCU.SlaveReg.A_DevInfo, str.Length / 2);
                     str = str.Insert(0, sub);
                     rev = frmLogin.objMCU.SlaveReg.SendWriteString(str, 4608);
                     if (rev != MODBUSRESULT.OK)
@@ -627,7 +626,7 @@ namespace MelroVo.Dialog
                     string sub = "";
                     int re_ctimes = 0;
                     str = frmLogin.objMCU.SlaveReg.LoadSlaveList();
-                    sub = RemoteMCU.LoadCustom(33280, frmLogin.objMCU.SlaveReg.A_DevInfo, str.Length / 2);
+                    sub = RemoteMCU.LoadCustom(33280, (uint)frmLogin.objMCU.SlaveReg.A_DevInfo, str.Length / 2);
                     str = str.Insert(0, sub);
                     rev = frmLogin.objMCU.SlaveReg.SendWriteString(str, 4608);
                     if (rev != MODBUSRESULT.OK)
@@ -666,7 +665,7 @@ namespace MelroVo.Dialog
                                         break;
                                     }
                                     str = frmLogin.objMCU.SlaveReg.LoadRegInfo(j);
-                                    sub = RemoteMCU.LoadCustom(33280, frmLogin.objMCU.SlaveReg.REG_ADDR(j), str.Length / 2);
+                                    sub = RemoteMCU.LoadCustom(33280, (uint)frmLogin.objMCU.SlaveReg.REG_ADDR(j), str.Length / 2);
                                     str = str.Insert(0, sub);
                                     rev = frmLogin.objMCU.SlaveReg.SendWriteString(str, 4608);
                                     if (rev != MODBUSRESULT.OK)
@@ -1150,7 +1149,7 @@ namespace MelroVo.Dialog
         {
             Button btn = (Button)sender;
             btn.Enabled = false;
-            _ret = MODBUSRESULT.INVALID_PARAM;
+            _ret = MODBUSRESULT.DataValueInvalid;
 
             if (comboBox1.SelectedIndex == 0)
             {
@@ -1177,7 +1176,7 @@ namespace MelroVo.Dialog
         {
             Button btn = (Button)sender;
             btn.Enabled = false;
-            _ret = MODBUSRESULT.INVALID_PARAM;
+            _ret = MODBUSRESULT.DataValueInvalid;
             if (comboBox2.SelectedIndex == 0)
             {
                 _ret = frmLogin.objMCU.SlaveReg.SetCoilCtrlCommand05();

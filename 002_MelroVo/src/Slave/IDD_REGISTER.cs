@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MelroVo.BaseClass;
-using MODBUS;
 
 namespace MelroVo.Slave
 {
@@ -221,11 +220,11 @@ namespace MelroVo.Slave
             bool result = false;
             try
             {
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, ref msg);
+                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, out msg);
 
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                if (ret == MODBUSRESULT.OK)
                 {
                     Cache cache = Cache.Instance("S275-RTU");
                     library lib = library.Instance();
@@ -293,11 +292,11 @@ namespace MelroVo.Slave
             bool result = false;
             try
             {
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, ref msg);
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, out msg);
 
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -333,8 +332,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E60, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -401,10 +400,10 @@ namespace MelroVo.Slave
             bool result = false;
             try
             {
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -448,8 +447,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -523,10 +522,10 @@ namespace MelroVo.Slave
             bool result = false;
             try
             {
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -556,8 +555,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -587,8 +586,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -618,8 +617,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -706,11 +705,11 @@ namespace MelroVo.Slave
                 }
 
                 Cache cache = Cache.Instance("S275-RTU");
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, ref msg);
+                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, out msg);
 
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                if (ret == MODBUSRESULT.OK)
                 {
                     Cache cache_1 = Cache.Instance("S275-RTU");
                     library lib = library.Instance();
@@ -753,9 +752,9 @@ namespace MelroVo.Slave
                 }
 
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, ref msg);
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, out msg);
 
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -799,8 +798,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E60, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -845,8 +844,8 @@ namespace MelroVo.Slave
                 }
 
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -902,8 +901,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -961,8 +960,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -996,8 +995,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -1031,8 +1030,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -1066,8 +1065,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache_1 = Cache.Instance("S275-RTU");
@@ -1127,11 +1126,11 @@ namespace MelroVo.Slave
             bool result = false;
             try
             {
-                MODBUSRESULT ret = MODBUSRESULT.RESULT_ERROR_FRAME;
+                MODBUSRESULT ret = MODBUSRESULT.DataFormatError;
                 string msg = string.Empty;
-                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, ref msg);
+                ret = frmLogin.objMCU._objMB.ReadMultiCoil("01", 0x01, 0x0040, 64, out msg);
 
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                if (ret == MODBUSRESULT.OK)
                 {
                     Cache cache = Cache.Instance("S275-RTU");
                     library lib = library.Instance();
@@ -1170,8 +1169,8 @@ namespace MelroVo.Slave
                 }
 
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E20, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1208,8 +1207,8 @@ namespace MelroVo.Slave
                 }
 
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1253,8 +1252,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1297,8 +1296,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F20, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1328,8 +1327,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4F60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1359,8 +1358,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FA0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");
@@ -1390,8 +1389,8 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
-                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, ref msg);
-                if (ret == MODBUSRESULT.RESULT_SUCCESSFUL)
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4FE0, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
                 {
                     library lib = library.Instance();
                     Cache cache = Cache.Instance("S275-RTU");

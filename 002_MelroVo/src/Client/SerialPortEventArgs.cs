@@ -1,0 +1,8 @@
+using System;
+
+namespace Client
+{
+    public class SerialPortEventArgs : EventArgs
+    {
+    }
+}
