@@ -1173,8 +1173,8 @@ namespace MelroVo
         private List<string[]> PrepareCSVData()
         {
             List<string[]> csvData = new List<string[]>();
-            string[] s1 = { frmLogin.name };
-            csvData.Add(s1);
+            string[] s0 = { frmLogin.name };
+            csvData.Add(s0);
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DEVICE_COF.Export_Read();
