@@ -20,11 +20,3 @@ namespace MelroVo
     public class IDD_DINTRIGGER : Form { public void ReadData() { } }
     public class IDD_DIN_ALARM : Form { public void ReadData() { } }
 }
-namespace MelroVo.Dialog
-{
-    public class IDD_SLAVE : Form { }
-}
-namespace MelroVo.Slave
-{
-    public class IDD_REGISTER : Form { }
-}

@@ -75,21 +75,6 @@ namespace MelroVo.Slave
 			cache.isSubmit = false;
 		}
 
-		private ushort GetRegSeq(ushort ID)
-		{
-			ushort result = 0;
-			Cache cache = Cache.Instance(frmLogin.name);
-			foreach (SlaveInfo devInfo in cache.ArrSlave)
-			{
-				if (devInfo.DevID == ID)
-				{
-					result = devInfo.RegSeq;
-					break;
-				}
-			}
-			return result;
-		}
-
 		private void IDD_EDITOR_BOOLEAN_Shown(object sender, EventArgs e)
 		{
 			this.Dg.Rows.Clear();
@@ -113,7 +98,7 @@ namespace MelroVo.Slave
 						DataGridViewRow dataGridViewRow = new DataGridViewRow();
 						dataGridViewRow.Cells.Add(new DataGridViewTextBoxCell
 						{
-							Value = softInterface.GetMapAddress(this.GetRegSeq((ushort)this.DevID), num, 1)
+							Value = softInterface.GetMapAddress(softInterface.GetRegSeq((ushort)this.DevID), num, 1)
 						});
 						num++;
 						dataGridViewRow.Cells.Add(new DataGridViewTextBoxCell

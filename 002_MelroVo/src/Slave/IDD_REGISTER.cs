@@ -200,22 +200,10 @@ namespace MelroVo.Slave
             }
         }
 
-        //清空状态
-        private void ClearListView(ListView lv)
-        {
-            for (int i = 0; i <= lv.Items.Count - 1; i++)
-            {
-                for (int j = 1; j <= lv.Columns.Count - 1; j++)
-                {
-                    lv.Items[i].SubItems[j].Text = "";
-                }
-            }
-        }
-
         ////寄存器布尔映射区
         private void Pop_Read_Boolean_Click(object sender, System.EventArgs e)
         {
-             ClearListView(this.lvBool);
+             SoftInterface.Instance().ClearListView(this.lvBool);
 
             bool result = false;
             try
@@ -283,7 +271,7 @@ namespace MelroVo.Slave
         private void clearToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SoftInterface soft = SoftInterface.Instance();
-            ClearListView(this.lvBool);
+            soft.ClearListView(this.lvBool);
         }
 
         ////16位映射寄存器区
@@ -391,7 +379,7 @@ namespace MelroVo.Slave
         private void clearToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             SoftInterface soft = SoftInterface.Instance();
-            ClearListView(this.lv16Byte);
+            soft.ClearListView(this.lv16Byte);
         }
 
         ////32位映射寄存器区
@@ -512,7 +500,7 @@ namespace MelroVo.Slave
         private void clearToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             SoftInterface soft = SoftInterface.Instance();
-            ClearListView(this.lv32Byte);
+            soft.ClearListView(this.lv32Byte);
         }
 
 
@@ -668,7 +656,7 @@ namespace MelroVo.Slave
         private void clearToolStripMenuItem3_Click(object sender, EventArgs e)
         {
             SoftInterface soft = SoftInterface.Instance();
-            ClearListView(this.lv64Byte);
+            soft.ClearListView(this.lv64Byte);
         }
         private void contextMenuStrip_Word_Opening(object sender, CancelEventArgs e)
         {
