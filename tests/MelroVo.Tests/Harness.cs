@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Ports;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelroVo;
+using MelroVo.Stubs;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MelroVo.Tests
+{
+    // A stand-in RTU on its own pseudo-terminal pair, served on a thread of the test process;
+    // frmLogin.objMCU is connected to it as the login does (slave 1, 9600, no parity).
+    public sealed class Rtu : IDisposable
+    {
+        static int count;
+        public readonly RtuDevice Device;
+        public readonly string Port;
+        readonly Process socat;
+        public readonly FileStream In, Out;   // the device end of the line
+
+        // serve: false leaves the device end of the line to the test itself.
+        public Rtu(ushort version = 5, bool connect = true, bool serve = true)
+        {
+            Device = new RtuDevice(version);
+            string stem = "/tmp/melrovo-test-" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
+            Port = stem + "-prog";
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + stem + "-dev") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(stem + "-dev")); i++) Thread.Sleep(50);
+            In = new FileStream(stem + "-dev", FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            Out = new FileStream(stem + "-dev", FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+            if (serve) new Thread(() => Device.Serve(In, Out)) { IsBackground = true }.Start();
+            if (connect) Connect();
+        }
+
+        public void Connect()
+        {
+            frmLogin.objMCU = new RemoteMCU();
+            frmLogin.objMCU.RemoteMCUSet(1, Port, 9600, Parity.None, 1000, 0);
+            frmLogin.name = "S275-RTU";
+        }
+
+        public void Dispose()
+        {
+            try { socat.Kill(); } catch (InvalidOperationException) { }
+            socat.WaitForExit();
+            In.Dispose();
+            Out.Dispose();
+        }
+    }
+
+    public static class Ui
+    {
+        // Runs the action; every MessageBox it shows is answered with `answer`. Returns their texts.
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.GetType().Name != "MessageBoxForm" || f.DialogResult != DialogResult.None) continue;
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                        f.DialogResult = answer;
+                        break;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        // Clicks the control of that name inside root, shown or not.
+        public static void Click(Control root, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(root, name), new object[] { EventArgs.Empty });
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            Assert.True(found.Length > 0, "no control " + name);
+            return (T)found[0];
+        }
+
+        // The texts of the notices (frmShowMsg) open now.
+        public static List<string> Notices()
+        {
+            List<string> texts = new List<string>();
+            foreach (Form f in Application.OpenForms)
+                if (f is frmShowMsg) texts.Add(((frmShowMsg)f).Msg);
+            return texts;
+        }
+    }
+}
