@@ -56,7 +56,8 @@ namespace MelroVo.Tests
 
     public static class Ui
     {
-        // Runs the action; every MessageBox it shows is answered with `answer`. Returns their texts.
+        // Runs the action; every MessageBox it shows is answered with `answer`, every file dialog accepted.
+        // Returns the MessageBoxes' texts.
         public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> texts = new List<string>();
@@ -66,10 +67,15 @@ namespace MelroVo.Tests
                 {
                     foreach (Form f in Application.OpenForms)
                     {
-                        if (f.GetType().Name != "MessageBoxForm" || f.DialogResult != DialogResult.None) continue;
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                        f.DialogResult = answer;
+                        if (!f.Modal || f.DialogResult != DialogResult.None) continue;
+                        if (f.GetType().Name == "MessageBoxForm")
+                        {
+                            texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.DialogResult = answer;
+                        }
+                        else if (f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog"))
+                            ((Button)f.AcceptButton).PerformClick();   // a file dialog: Save/Open its preset name in the current folder
+                        else continue;
                         break;
                     }
                 };
