@@ -228,6 +228,7 @@ namespace MelroVo.Dialog
                 try
                 {
                     setting.ShowDialog();
+                    setting.Dispose();//Mono: 未释放的对话框在终结时崩溃
                     Cache cacher = Cache.Instance("S275-RTU");
                     if (cacher.isSubmit)
                     {
@@ -1134,6 +1135,7 @@ namespace MelroVo.Dialog
                         string Funcaddr =this.LvSlave.Items[item].SubItems[6].Text;
                         IDD_WRITE_VALUE write = IDD_WRITE_VALUE.Instance((byte)item,byte.Parse(FuncText), ushort.Parse(Funcaddr));
                         write.ShowDialog();
+                        write.Dispose();
                     }
                 }
                 catch (Exception ex)
