@@ -40,6 +40,7 @@ namespace MelroVo.Dialog
             this.txt_RegSeq.ReadOnly = true;
             this.txt_RegSeq.Size = new System.Drawing.Size(150, 30);
             this.txt_RegSeq.TabIndex = 1;
+            this.txt_RegSeq.TabStop = false;
             // 
             // label2
             // 
