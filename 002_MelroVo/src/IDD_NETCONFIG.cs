@@ -484,6 +484,7 @@ namespace MelroVo
 		public IDD_NETCONFIG()
 		{
 			InitializeComponent();
+			_objMCU = frmLogin.objMCU;
 		}
 
 		private void Read_Click(object sender, EventArgs e)
