@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace MelroVo
 {
-    public class frmStart : Form { public static bool stype; }
     public class IDD_TREETEST_FORM : Form { public void ReadData() { } }
     public class IDD_TEL_COF : Form { public void ReadData() { } }
     public class IDD_OTHER_COF : Form { public void ReadData() { } public void loadcloud() { } }
