@@ -3257,17 +3257,11 @@ namespace MelroVo
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "view.ico");
-            this.imageList1.Images.SetKeyName(1, "subview.ico");
-            this.imageList1.Images.SetKeyName(2, "TreetestDoc.ico");
             // 
             // imageList2
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList2.Images.SetKeyName(0, "view.ico");
-            this.imageList2.Images.SetKeyName(1, "subview.ico");
-            this.imageList2.Images.SetKeyName(2, "TreetestDoc.ico");
             // 
             // statusStrip1
             // 
