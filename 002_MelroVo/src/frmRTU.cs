@@ -1132,7 +1132,6 @@ namespace MelroVo
                     Point point4 = new Point(r.X + r.Width - 3, r.Y + 3);
                     e.Graphics.DrawLine(pen, point3, point4);
                 }
-                e.Graphics.Dispose();
             }
             catch { }
         }
