@@ -31,15 +31,15 @@ namespace MelroVo
             // 
             this.label2.Location = new System.Drawing.Point(20, 24);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(110, 20);
+            this.label2.Size = new System.Drawing.Size(125, 20);
             this.label2.TabIndex = 0;
             this.label2.Text = "串口";
             // 
             // PortComboBox
             // 
-            this.PortComboBox.Location = new System.Drawing.Point(135, 21);
+            this.PortComboBox.Location = new System.Drawing.Point(150, 21);
             this.PortComboBox.Name = "PortComboBox";
-            this.PortComboBox.Size = new System.Drawing.Size(130, 23);
+            this.PortComboBox.Size = new System.Drawing.Size(115, 23);
             this.PortComboBox.TabIndex = 1;
             // 
             // btn_Refresh
@@ -56,31 +56,31 @@ namespace MelroVo
             // 
             this.label1.Location = new System.Drawing.Point(20, 64);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(110, 20);
+            this.label1.Size = new System.Drawing.Size(125, 20);
             this.label1.TabIndex = 3;
             this.label1.Text = "用户暗码";
             // 
             // UsernameTextBox
             // 
-            this.UsernameTextBox.Location = new System.Drawing.Point(135, 61);
+            this.UsernameTextBox.Location = new System.Drawing.Point(150, 61);
             this.UsernameTextBox.Name = "UsernameTextBox";
-            this.UsernameTextBox.Size = new System.Drawing.Size(225, 23);
+            this.UsernameTextBox.Size = new System.Drawing.Size(210, 23);
             this.UsernameTextBox.TabIndex = 4;
             // 
             // PasswordLabel
             // 
             this.PasswordLabel.Location = new System.Drawing.Point(20, 104);
             this.PasswordLabel.Name = "PasswordLabel";
-            this.PasswordLabel.Size = new System.Drawing.Size(110, 20);
+            this.PasswordLabel.Size = new System.Drawing.Size(125, 20);
             this.PasswordLabel.TabIndex = 5;
             this.PasswordLabel.Text = "暗码";
             // 
             // PasswordTextBox
             // 
-            this.PasswordTextBox.Location = new System.Drawing.Point(135, 101);
+            this.PasswordTextBox.Location = new System.Drawing.Point(150, 101);
             this.PasswordTextBox.Name = "PasswordTextBox";
             this.PasswordTextBox.PasswordChar = '*';
-            this.PasswordTextBox.Size = new System.Drawing.Size(225, 23);
+            this.PasswordTextBox.Size = new System.Drawing.Size(210, 23);
             this.PasswordTextBox.TabIndex = 6;
             // 
             // label3
@@ -93,7 +93,7 @@ namespace MelroVo
             // 
             // OK
             // 
-            this.OK.Location = new System.Drawing.Point(135, 185);
+            this.OK.Location = new System.Drawing.Point(150, 185);
             this.OK.Name = "OK";
             this.OK.Size = new System.Drawing.Size(100, 30);
             this.OK.TabIndex = 8;
