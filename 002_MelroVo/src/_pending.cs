@@ -8,7 +8,6 @@ namespace MelroVo
     public class IDD_TEL_COF : Form { public void ReadData() { } }
     public class IDD_OTHER_COF : Form { public void ReadData() { } public void loadcloud() { } }
     public class IDD_DOUT_COF : Form { public void ReadData() { } }
-    public class IDD_COM_COF : Form { public void ReadData() { } }
     public class IDD_GPRS_COF : Form { public void ReadData() { } }
     public class IDD_RECORDS : Form { public void ReadData() { } }
     public class IDD_COM_DEBUG : Form { }
