@@ -8,10 +8,7 @@ namespace MelroVo
     public class IDD_TEL_COF : Form { public void ReadData() { } }
     public class IDD_OTHER_COF : Form { public void ReadData() { } public void loadcloud() { } }
     public class IDD_DOUT_COF : Form { public void ReadData() { } }
-    public class IDD_GPRS_COF : Form { public void ReadData() { } }
     public class IDD_RECORDS : Form { public void ReadData() { } }
-    public class IDD_COM_DEBUG : Form { }
-    public class IDD_USER : Form { public void ReadData() { } }
     public class IDD_AINTRIGGER : Form { public void ReadData() { } }
     public class IDD_AIN_ALARM : Form { public void ReadData() { } }
     public class IDD_DINTRIGGER : Form { public void ReadData() { } }
