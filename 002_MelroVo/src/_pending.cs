@@ -3,12 +3,6 @@ using System.Windows.Forms;
 
 namespace MelroVo
 {
-    public class IDD_CLK_TIMER : Form { public void ReadData() { } }
-    public class IDD_SEC_TIMER : Form { public void ReadData() { } }
-    public class IDD_COM_COF : Form { public void ReadData() { } }
-    public class IDD_GPRS_COF : Form { public void ReadData() { } }
-    public class IDD_COM_DEBUG : Form { }
-    public class IDD_USER : Form { public void ReadData() { } }
     public class IDD_AINTRIGGER : Form { public void ReadData() { } }
     public class IDD_AIN_ALARM : Form { public void ReadData() { } }
     public class IDD_DINTRIGGER : Form { public void ReadData() { } }
