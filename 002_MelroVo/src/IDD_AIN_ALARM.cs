@@ -9,6 +9,541 @@ namespace MelroVo
 {
     public partial class IDD_AIN_ALARM : Form
     {
+        private MODBUSRESULT _ret;
+
+        public MODBUSRESULT ret
+        {
+            get
+            {
+                return _ret;
+            }
+            set
+            {
+                _ret = value;
+            }
+        }
+
+        public void loaddata()
+        {
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 1) > 0) AlarmSMSBox1.Checked = true;
+            else AlarmSMSBox1.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 2) > 0) AlarmSMSBox12.Checked = true;
+            else AlarmSMSBox12.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 4) > 0) AlarmSMSBox13.Checked = true;
+            else AlarmSMSBox13.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 8) > 0) AlarmSMSBox14.Checked = true;
+            else AlarmSMSBox14.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 16) > 0) AlarmSMSBox15.Checked = true;
+            else AlarmSMSBox15.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 32) > 0) AlarmSMSBox16.Checked = true;
+            else AlarmSMSBox16.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 64) > 0) AlarmSMSBox17.Checked = true;
+            else AlarmSMSBox17.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[0] & 128) > 0) AlarmSMSBox18.Checked = true;
+            else AlarmSMSBox18.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 1) > 0) AlarmSMSBox2.Checked = true;
+            else AlarmSMSBox2.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 2) > 0) AlarmSMSBox22.Checked = true;
+            else AlarmSMSBox22.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 4) > 0) AlarmSMSBox23.Checked = true;
+            else AlarmSMSBox23.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 8) > 0) AlarmSMSBox24.Checked = true;
+            else AlarmSMSBox24.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 16) > 0) AlarmSMSBox25.Checked = true;
+            else AlarmSMSBox25.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 32) > 0) AlarmSMSBox26.Checked = true;
+            else AlarmSMSBox26.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 64) > 0) AlarmSMSBox27.Checked = true;
+            else AlarmSMSBox27.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[1] & 128) > 0) AlarmSMSBox28.Checked = true;
+            else AlarmSMSBox28.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 1) > 0) AlarmSMSBox3.Checked = true;
+            else AlarmSMSBox3.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 2) > 0) AlarmSMSBox32.Checked = true;
+            else AlarmSMSBox32.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 4) > 0) AlarmSMSBox33.Checked = true;
+            else AlarmSMSBox33.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 8) > 0) AlarmSMSBox34.Checked = true;
+            else AlarmSMSBox34.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 16) > 0) AlarmSMSBox35.Checked = true;
+            else AlarmSMSBox35.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 32) > 0) AlarmSMSBox36.Checked = true;
+            else AlarmSMSBox36.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 64) > 0) AlarmSMSBox37.Checked = true;
+            else AlarmSMSBox37.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[2] & 128) > 0) AlarmSMSBox38.Checked = true;
+            else AlarmSMSBox38.Checked = false;
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 1) > 0) AlarmSMSBox4.Checked = true;
+            else AlarmSMSBox4.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 2) > 0) AlarmSMSBox42.Checked = true;
+            else AlarmSMSBox42.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 4) > 0) AlarmSMSBox43.Checked = true;
+            else AlarmSMSBox43.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 8) > 0) AlarmSMSBox44.Checked = true;
+            else AlarmSMSBox44.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 16) > 0) AlarmSMSBox45.Checked = true;
+            else AlarmSMSBox45.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 32) > 0) AlarmSMSBox46.Checked = true;
+            else AlarmSMSBox46.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 64) > 0) AlarmSMSBox47.Checked = true;
+            else AlarmSMSBox47.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[3] & 128) > 0) AlarmSMSBox48.Checked = true;
+            else AlarmSMSBox48.Checked = false;
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 1) > 0) AlarmSMSBox5.Checked = true;
+            else AlarmSMSBox5.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 2) > 0) AlarmSMSBox52.Checked = true;
+            else AlarmSMSBox52.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 4) > 0) AlarmSMSBox53.Checked = true;
+            else AlarmSMSBox53.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 8) > 0) AlarmSMSBox54.Checked = true;
+            else AlarmSMSBox54.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 16) > 0) AlarmSMSBox55.Checked = true;
+            else AlarmSMSBox55.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 32) > 0) AlarmSMSBox56.Checked = true;
+            else AlarmSMSBox56.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 64) > 0) AlarmSMSBox57.Checked = true;
+            else AlarmSMSBox57.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[4] & 128) > 0) AlarmSMSBox58.Checked = true;
+            else AlarmSMSBox58.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 1) > 0) AlarmSMSBox6.Checked = true;
+            else AlarmSMSBox6.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 2) > 0) AlarmSMSBox62.Checked = true;
+            else AlarmSMSBox62.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 4) > 0) AlarmSMSBox63.Checked = true;
+            else AlarmSMSBox63.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 8) > 0) AlarmSMSBox64.Checked = true;
+            else AlarmSMSBox64.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 16) > 0) AlarmSMSBox65.Checked = true;
+            else AlarmSMSBox65.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 32) > 0) AlarmSMSBox66.Checked = true;
+            else AlarmSMSBox66.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 64) > 0) AlarmSMSBox67.Checked = true;
+            else AlarmSMSBox67.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[5] & 128) > 0) AlarmSMSBox68.Checked = true;
+            else AlarmSMSBox68.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 1) > 0) AlarmSMSBox7.Checked = true;
+            else AlarmSMSBox7.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 2) > 0) AlarmSMSBox72.Checked = true;
+            else AlarmSMSBox72.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 4) > 0) AlarmSMSBox73.Checked = true;
+            else AlarmSMSBox73.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 8) > 0) AlarmSMSBox74.Checked = true;
+            else AlarmSMSBox74.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 16) > 0) AlarmSMSBox75.Checked = true;
+            else AlarmSMSBox75.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 32) > 0) AlarmSMSBox76.Checked = true;
+            else AlarmSMSBox76.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 64) > 0) AlarmSMSBox77.Checked = true;
+            else AlarmSMSBox77.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[6] & 128) > 0) AlarmSMSBox78.Checked = true;
+            else AlarmSMSBox78.Checked = false;
+
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 1) > 0) AlarmSMSBox8.Checked = true;
+            else AlarmSMSBox8.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 2) > 0) AlarmSMSBox82.Checked = true;
+            else AlarmSMSBox82.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 4) > 0) AlarmSMSBox83.Checked = true;
+            else AlarmSMSBox83.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 8) > 0) AlarmSMSBox84.Checked = true;
+            else AlarmSMSBox84.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 16) > 0) AlarmSMSBox85.Checked = true;
+            else AlarmSMSBox85.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 32) > 0) AlarmSMSBox86.Checked = true;
+            else AlarmSMSBox86.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 64) > 0) AlarmSMSBox87.Checked = true;
+            else AlarmSMSBox87.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[7] & 128) > 0) AlarmSMSBox88.Checked = true;
+            else AlarmSMSBox88.Checked = false;
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 1) > 0) AlarmSMSBox9.Checked = true;
+            else AlarmSMSBox9.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 2) > 0) AlarmSMSBox92.Checked = true;
+            else AlarmSMSBox92.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 4) > 0) AlarmSMSBox93.Checked = true;
+            else AlarmSMSBox93.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 8) > 0) AlarmSMSBox94.Checked = true;
+            else AlarmSMSBox94.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 16) > 0) AlarmSMSBox95.Checked = true;
+            else AlarmSMSBox95.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 32) > 0) AlarmSMSBox96.Checked = true;
+            else AlarmSMSBox96.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 64) > 0) AlarmSMSBox97.Checked = true;
+            else AlarmSMSBox97.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[8] & 128) > 0) AlarmSMSBox98.Checked = true;
+            else AlarmSMSBox98.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 1) > 0) AlarmSMSBox10.Checked = true;
+            else AlarmSMSBox10.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 2) > 0) AlarmSMSBox102.Checked = true;
+            else AlarmSMSBox102.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 4) > 0) AlarmSMSBox103.Checked = true;
+            else AlarmSMSBox103.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 8) > 0) AlarmSMSBox104.Checked = true;
+            else AlarmSMSBox104.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 16) > 0) AlarmSMSBox105.Checked = true;
+            else AlarmSMSBox105.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 32) > 0) AlarmSMSBox106.Checked = true;
+            else AlarmSMSBox106.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 64) > 0) AlarmSMSBox107.Checked = true;
+            else AlarmSMSBox107.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AlarmSMS[9] & 128) > 0) AlarmSMSBox108.Checked = true;
+            else AlarmSMSBox108.Checked = false;
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 1) > 0) AINDialingBox11.Checked = true;
+            else AINDialingBox11.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 2) > 0) AINDialingBox12.Checked = true;
+            else AINDialingBox12.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 4) > 0) AINDialingBox13.Checked = true;
+            else AINDialingBox13.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 8) > 0) AINDialingBox14.Checked = true;
+            else AINDialingBox14.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 16) > 0) AINDialingBox15.Checked = true;
+            else AINDialingBox15.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 32) > 0) AINDialingBox16.Checked = true;
+            else AINDialingBox16.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 64) > 0) AINDialingBox17.Checked = true;
+            else AINDialingBox17.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[0] & 128) > 0) AINDialingBox18.Checked = true;
+            else AINDialingBox18.Checked = false;
+
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 1) > 0) AINDialingBox21.Checked = true;
+            else AINDialingBox21.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 2) > 0) AINDialingBox22.Checked = true;
+            else AINDialingBox22.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 4) > 0) AINDialingBox23.Checked = true;
+            else AINDialingBox23.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 8) > 0) AINDialingBox24.Checked = true;
+            else AINDialingBox24.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 16) > 0) AINDialingBox25.Checked = true;
+            else AINDialingBox25.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 32) > 0) AINDialingBox26.Checked = true;
+            else AINDialingBox26.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 64) > 0) AINDialingBox27.Checked = true;
+            else AINDialingBox27.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[1] & 128) > 0) AINDialingBox28.Checked = true;
+            else AINDialingBox28.Checked = false;
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 1) > 0) AINDialingBox31.Checked = true;
+            else AINDialingBox31.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 2) > 0) AINDialingBox32.Checked = true;
+            else AINDialingBox32.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 4) > 0) AINDialingBox33.Checked = true;
+            else AINDialingBox33.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 8) > 0) AINDialingBox34.Checked = true;
+            else AINDialingBox34.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 16) > 0) AINDialingBox35.Checked = true;
+            else AINDialingBox35.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 32) > 0) AINDialingBox36.Checked = true;
+            else AINDialingBox36.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 64) > 0) AINDialingBox37.Checked = true;
+            else AINDialingBox37.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[2] & 128) > 0) AINDialingBox38.Checked = true;
+            else AINDialingBox38.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 1) > 0) AINDialingBox41.Checked = true;
+            else AINDialingBox41.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 2) > 0) AINDialingBox42.Checked = true;
+            else AINDialingBox42.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 4) > 0) AINDialingBox43.Checked = true;
+            else AINDialingBox43.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 8) > 0) AINDialingBox44.Checked = true;
+            else AINDialingBox44.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 16) > 0) AINDialingBox45.Checked = true;
+            else AINDialingBox45.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 32) > 0) AINDialingBox46.Checked = true;
+            else AINDialingBox46.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 64) > 0) AINDialingBox47.Checked = true;
+            else AINDialingBox47.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[3] & 128) > 0) AINDialingBox48.Checked = true;
+            else AINDialingBox48.Checked = false;
+
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 1) > 0) AINDialingBox51.Checked = true;
+            else AINDialingBox51.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 2) > 0) AINDialingBox52.Checked = true;
+            else AINDialingBox52.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 4) > 0) AINDialingBox53.Checked = true;
+            else AINDialingBox53.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 8) > 0) AINDialingBox54.Checked = true;
+            else AINDialingBox54.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 16) > 0) AINDialingBox55.Checked = true;
+            else AINDialingBox55.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 32) > 0) AINDialingBox56.Checked = true;
+            else AINDialingBox56.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 64) > 0) AINDialingBox57.Checked = true;
+            else AINDialingBox57.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[4] & 128) > 0) AINDialingBox58.Checked = true;
+            else AINDialingBox58.Checked = false;
+
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 1) > 0) AINDialingBox61.Checked = true;
+            else AINDialingBox61.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 2) > 0) AINDialingBox62.Checked = true;
+            else AINDialingBox62.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 4) > 0) AINDialingBox63.Checked = true;
+            else AINDialingBox63.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 8) > 0) AINDialingBox64.Checked = true;
+            else AINDialingBox64.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 16) > 0) AINDialingBox65.Checked = true;
+            else AINDialingBox65.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 32) > 0) AINDialingBox66.Checked = true;
+            else AINDialingBox66.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 64) > 0) AINDialingBox67.Checked = true;
+            else AINDialingBox67.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[5] & 128) > 0) AINDialingBox68.Checked = true;
+            else AINDialingBox68.Checked = false;
+
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 1) > 0) AINDialingBox71.Checked = true;
+            else AINDialingBox71.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 2) > 0) AINDialingBox72.Checked = true;
+            else AINDialingBox72.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 4) > 0) AINDialingBox73.Checked = true;
+            else AINDialingBox73.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 8) > 0) AINDialingBox74.Checked = true;
+            else AINDialingBox74.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 16) > 0) AINDialingBox75.Checked = true;
+            else AINDialingBox75.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 32) > 0) AINDialingBox76.Checked = true;
+            else AINDialingBox76.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 64) > 0) AINDialingBox77.Checked = true;
+            else AINDialingBox77.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[6] & 128) > 0) AINDialingBox78.Checked = true;
+            else AINDialingBox78.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 1) > 0) AINDialingBox81.Checked = true;
+            else AINDialingBox81.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 2) > 0) AINDialingBox82.Checked = true;
+            else AINDialingBox82.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 4) > 0) AINDialingBox83.Checked = true;
+            else AINDialingBox83.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 8) > 0) AINDialingBox84.Checked = true;
+            else AINDialingBox84.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 16) > 0) AINDialingBox85.Checked = true;
+            else AINDialingBox85.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 32) > 0) AINDialingBox86.Checked = true;
+            else AINDialingBox86.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 64) > 0) AINDialingBox87.Checked = true;
+            else AINDialingBox87.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[7] & 128) > 0) AINDialingBox88.Checked = true;
+            else AINDialingBox88.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 1) > 0) AINDialingBox91.Checked = true;
+            else AINDialingBox91.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 2) > 0) AINDialingBox92.Checked = true;
+            else AINDialingBox92.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 4) > 0) AINDialingBox93.Checked = true;
+            else AINDialingBox93.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 8) > 0) AINDialingBox94.Checked = true;
+            else AINDialingBox94.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 16) > 0) AINDialingBox95.Checked = true;
+            else AINDialingBox95.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 32) > 0) AINDialingBox96.Checked = true;
+            else AINDialingBox96.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 64) > 0) AINDialingBox97.Checked = true;
+            else AINDialingBox97.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[8] & 128) > 0) AINDialingBox98.Checked = true;
+            else AINDialingBox98.Checked = false;
+
+
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 1) > 0) AINDialingBox101.Checked = true;
+            else AINDialingBox101.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 2) > 0) AINDialingBox102.Checked = true;
+            else AINDialingBox102.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 4) > 0) AINDialingBox103.Checked = true;
+            else AINDialingBox103.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 8) > 0) AINDialingBox104.Checked = true;
+            else AINDialingBox104.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 16) > 0) AINDialingBox105.Checked = true;
+            else AINDialingBox105.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 32) > 0) AINDialingBox106.Checked = true;
+            else AINDialingBox106.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 64) > 0) AINDialingBox107.Checked = true;
+            else AINDialingBox107.Checked = false;
+
+            if ((frmLogin.objMCU.AINTRIGGER.AINDialing[9] & 128) > 0) AINDialingBox108.Checked = true;
+            else AINDialingBox108.Checked = false;
+        }
+
         private void putdata()
         {
             frmLogin.objMCU.AINTRIGGER.TransTime[0] = 0;
