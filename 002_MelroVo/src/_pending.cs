@@ -15,7 +15,6 @@ namespace MelroVo
     public class IDD_RECORDS : Form { public void ReadData() { } }
     public class IDD_COM_DEBUG : Form { }
     public class IDD_USER : Form { public void ReadData() { } }
-    public class IDD_AINTRIGGER : Form { public void ReadData() { } }
     public class IDD_DINTRIGGER : Form { public void ReadData() { } }
     public class IDD_DIN_ALARM : Form { public void ReadData() { } }
 }
