@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace MelroVo
@@ -523,6 +524,346 @@ namespace MelroVo
 
             if ((frmLogin.objMCU.DINTRIGGER.DINDialing[9] & 128) > 0) DINDialingBox108.Checked = true;
             else DINDialingBox108.Checked = false;
+        }
+
+        private void putdata()
+        {
+            frmLogin.objMCU.DINTRIGGER.TransTime[0] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[1] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[2] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[3] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[4] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[5] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[6] = 0;
+            frmLogin.objMCU.DINTRIGGER.TransTime[7] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[0] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[1] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[2] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[3] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[4] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[5] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[6] = 0;
+            frmLogin.objMCU.DINTRIGGER.Trans_Times[7] = 0;
+
+            int TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox1.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox12.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox13.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox14.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox15.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox16.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox17.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox18.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[0] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox2.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox22.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox23.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox24.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox25.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox26.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox27.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox28.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[1] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox3.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox32.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox33.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox34.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox35.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox36.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox37.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox38.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[2] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox4.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox42.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox43.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox44.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox45.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox46.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox47.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox48.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[3] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox5.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox52.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox53.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox54.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox55.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox56.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox57.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox58.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[4] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox6.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox62.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox63.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox64.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox65.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox66.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox67.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox68.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[5] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox7.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox72.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox73.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox74.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox75.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox76.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox77.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox78.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[6] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox8.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox82.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox83.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox84.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox85.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox86.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox87.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox88.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[7] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox9.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox92.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox93.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox94.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox95.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox96.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox97.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox98.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[8] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(AlarmSMSBox10.Checked);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox102.Checked) << 1);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox103.Checked) << 2);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox104.Checked) << 3);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox105.Checked) << 4);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox106.Checked) << 5);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox107.Checked) << 6);
+            TempWord += (Convert.ToUInt16(AlarmSMSBox108.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.AlarmSMS[9] = Convert.ToUInt16(TempWord);
+
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox11.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox12.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox13.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox14.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox15.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox16.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox17.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox18.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[0] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox21.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox22.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox23.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox24.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox25.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox26.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox27.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox28.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[1] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox31.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox32.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox33.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox34.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox35.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox36.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox37.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox38.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[2] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox41.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox42.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox43.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox44.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox45.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox46.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox47.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox48.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[3] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox51.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox52.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox53.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox54.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox55.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox56.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox57.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox58.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[4] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox61.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox62.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox63.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox64.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox65.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox66.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox67.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox68.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[5] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox71.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox72.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox73.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox74.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox75.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox76.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox77.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox78.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[6] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox81.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox82.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox83.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox84.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox85.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox86.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox87.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox88.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[7] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox91.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox92.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox93.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox94.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox95.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox96.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox97.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox98.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[8] = Convert.ToUInt16(TempWord);
+            TempWord = 0;
+            TempWord += Convert.ToUInt16(DINDialingBox101.Checked);
+            TempWord += (Convert.ToUInt16(DINDialingBox102.Checked) << 1);
+            TempWord += (Convert.ToUInt16(DINDialingBox103.Checked) << 2);
+            TempWord += (Convert.ToUInt16(DINDialingBox104.Checked) << 3);
+            TempWord += (Convert.ToUInt16(DINDialingBox105.Checked) << 4);
+            TempWord += (Convert.ToUInt16(DINDialingBox106.Checked) << 5);
+            TempWord += (Convert.ToUInt16(DINDialingBox107.Checked) << 6);
+            TempWord += (Convert.ToUInt16(DINDialingBox108.Checked) << 7);
+            frmLogin.objMCU.DINTRIGGER.DINDialing[9] = Convert.ToUInt16(TempWord);
+        }
+
+        public void ReadData()
+        {
+            var ret = false;
+            try
+            {
+                _ret = (MODBUSRESULT) (-6);
+                _ret = frmLogin.objMCU.DINTRIGGER.ReadDinInfo();
+                if (_ret == 0)
+                {
+                    loaddata();
+                    ret = true;
+                }
+
+                var frmShowMsg = new frmShowMsg();
+                if (ret)
+                    frmShowMsg.Msg = "读取成功(Read succeeded)...";
+                else
+                    frmShowMsg.Msg = "读取失败(Read failed)...";
+                frmShowMsg.Show(this);
+            }
+            catch
+            {
+                MessageBox.Show(this, "数据格式有误，请重新输入(Data format incorrect)！\n", "提示", MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        public void WriteData()
+        {
+            var result = false;
+            try
+            {
+                if (MessageBox.Show(this, "是否写入？(Whether to write)\n", "提示", MessageBoxButtons.OKCancel,
+                    MessageBoxIcon.Exclamation) == DialogResult.OK)
+                {
+                    putdata();
+                    _ret = (MODBUSRESULT) (-6);
+                    _ret = frmLogin.objMCU.DINTRIGGER.WriteDinInfo();
+                    if (_ret == 0)
+                    {
+                        ret = frmLogin.objMCU.DEVICE_COF.Write_Save();
+                        if (ret == 0)
+                        {
+                            result = true;
+                        }
+                    }
+
+                    var frmShowMsg = new frmShowMsg();
+                    if (result)
+                        frmShowMsg.Msg = "写入成功(Write succeeded)...";
+                    else
+                        frmShowMsg.Msg = "写入失败(Write failed)...";
+                    frmShowMsg.Show(this);
+                }
+            }
+            catch
+            {
+                MessageBox.Show(this, "数据格式有误，请重新输入(Data format incorrect)！\n", "提示", MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+            }
+        }
+
+        private void Read_Click(object sender, EventArgs e)
+        {
+            var button = (Button)sender;
+            button.Enabled = false;
+            ReadData();
+            button.Enabled = true;
+        }
+
+        private void Write_Click(object sender, EventArgs e)
+        {
+            var button = (Button)sender;
+            button.Enabled = false;
+            WriteData();
+            button.Enabled = true;
+        }
+
+        private MODBUSRESULT _ret;
+        public MODBUSRESULT ret
+        {
+            get { return _ret; }
+            set { _ret = value; }
+        }
+
+        private System.ComponentModel.IContainer components = null;
+
+        public IDD_DIN_ALARM()
+        {
+            InitializeComponent();
+            MelroVo.BaseClass.LocalizationManager.ApplyResource(this);
+
+            initialCloudControl();
+        }
+        private void initialCloudControl()
+        {
+            if (frmRTU.CloudIndex == 1)
+            {
+                foreach (Control control in this.Controls)
+                {
+                    if (control.Name != "textBox1")
+                        control.Enabled = false;
+                }
+            }
+        }
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

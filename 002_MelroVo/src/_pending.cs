@@ -18,7 +18,6 @@ namespace MelroVo
     public class IDD_AINTRIGGER : Form { public void ReadData() { } }
     public class IDD_AIN_ALARM : Form { public void ReadData() { } }
     public class IDD_DINTRIGGER : Form { public void ReadData() { } }
-    public class IDD_DIN_ALARM : Form { public void ReadData() { } }
 }
 namespace MelroVo.Dialog
 {
