@@ -98,6 +98,18 @@ namespace MelroVo.Tests
             return (T)found[0];
         }
 
+        // A private field of a form (its controls, menu items), as the program itself reaches it.
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        // Calls a private handler or method of a form.
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+        }
+
         // The texts of the notices (frmShowMsg) open now.
         public static List<string> Notices()
         {
