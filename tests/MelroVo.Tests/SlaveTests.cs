@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using MelroVo;
 using MelroVo.Dialog;
@@ -14,10 +13,10 @@ namespace MelroVo.Tests
     {
         static Cache C { get { return Cache.Instance("S275-RTU"); } }
 
-        // A private handler of the page, as its menu item runs it.
+        // A menu item's handler of the page.
         static void Menu(Form f, string handler)
         {
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+            Ui.Call(f, handler, f, EventArgs.Empty);
         }
 
         // Right-click Add on the row; the add dialog gets these entries and OK. Returns the MessageBox texts.
