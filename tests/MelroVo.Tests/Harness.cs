@@ -15,7 +15,7 @@ using Xunit;
 namespace MelroVo.Tests
 {
     // A stand-in RTU on its own pseudo-terminal pair, served on a thread of the test process;
-    // frmLogin.objMCU is connected to it as the login does (slave 1, 9600, no parity).
+    // frmLogin.objMCU and frmLogin.name are set from it as the login does (slave 1, 9600, no parity).
     public sealed class Rtu : IDisposable
     {
         static int count;
@@ -42,7 +42,8 @@ namespace MelroVo.Tests
         {
             frmLogin.objMCU = new RemoteMCU();
             frmLogin.objMCU.RemoteMCUSet(1, Port, 9600, Parity.None, 1000, 0);
-            frmLogin.name = "S275-RTU";
+            frmLogin.objMCU.UserInfo.Read();
+            frmLogin.name = frmLogin.objMCU.UserInfo.Product_Code;
         }
 
         public void Dispose()
@@ -61,6 +62,7 @@ namespace MelroVo.Tests
         public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> accepted = new HashSet<Form>();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -73,8 +75,10 @@ namespace MelroVo.Tests
                             texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                             f.DialogResult = answer;
                         }
+                        else if (f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog") && accepted.Add(f))
+                            f.BeginInvoke((Action)((Button)f.AcceptButton).PerformClick);   // a file dialog: Save/Open its preset name
                         else if (f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog"))
-                            ((Button)f.AcceptButton).PerformClick();   // a file dialog: Save/Open its preset name in the current folder
+                            f.DialogResult = DialogResult.Cancel;   // still open: the name was refused
                         else continue;
                         break;
                     }
