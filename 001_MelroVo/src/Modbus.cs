@@ -83,7 +83,7 @@ namespace MelroVo
 
         public MODBUSRESULT ReadMultiCoil(string slave, int fc, int start, int count, out string frame)
         {
-            return Request(slave + fc.ToString("X2") + start.ToString("X4") + count.ToString("X4"), true, out frame);
+            return ReadMultiRegister(slave, fc, start, count, out frame);   //同一请求帧, 应答按字节数
         }
 
         public MODBUSRESULT WriteMultiRegister(string slave, int fc, int start, string data)
