@@ -230,6 +230,8 @@ namespace MelroVo
         private void frmRTU_FormClosing(object sender, FormClosingEventArgs e)
         {
 
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                return;    //Mono: Application.Exit()再次引发FormClosing, 避免递归
             if (IsConnect)
             {
                 frmShowMsg msgForm = new frmShowMsg();

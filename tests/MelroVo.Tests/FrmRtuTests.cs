@@ -118,6 +118,19 @@ namespace MelroVo.Tests
             }
         }
 
+        // Closing the window calls Application.Exit, which (under Mono) raises FormClosing again.
+        [Fact]
+        public void ClosingTheMainWindowEndsWithoutRecursion()
+        {
+            using (Rtu rtu = new Rtu())
+            {
+                frmRTU main = Open(rtu);
+                main.Close();
+                Application.DoEvents();   // takes Application.Exit's quit message off the queue
+                Assert.True(main.IsDisposed);
+            }
+        }
+
         [Fact]
         public void FactoryResetAndReboot()
         {
