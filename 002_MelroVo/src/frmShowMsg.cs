@@ -30,9 +30,9 @@ namespace MelroVo
             timer1.Start();
         }
 
+        //模态对话框打开时Close()不生效(Mono): 计时器不停, 下次再关, 窗口关闭时随之释放
         private void timer1_Tick(object sender, EventArgs e)
         {
-            timer1.Stop();
             Close();
         }
     }

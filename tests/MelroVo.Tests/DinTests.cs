@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using MelroVo;
 using Xunit;
@@ -80,6 +81,7 @@ namespace MelroVo.Tests
             Assert.False(C<CheckBox>(page, "Resetalarm3").Checked);
         }
 
+        // The format message is left open past the "writing" notice's two seconds: the notice still goes.
         [Fact]
         public void BadEntryWritesNothing()
         {
@@ -88,9 +90,11 @@ namespace MelroVo.Tests
                 IDD_DINTRIGGER page = Open(false);
                 C<ComboBox>(page, "Acqtype1").SelectedIndex = 2;
                 C<TextBox>(page, "AlarmTime1").Text = "abc";
-                Assert.Contains(Ui.Run(() => Ui.Click(page, "Write")), t => t.StartsWith("数据格式有误"));
+                Assert.Contains(Ui.Run(() => Ui.Click(page, "Write"), wait: 2500), t => t.StartsWith("数据格式有误"));
                 Assert.Equal(0, rtu.Device.Holding[0xD0]);
                 Assert.Empty(rtu.Device.History);
+                for (int i = 0; i < 60 && Ui.Notices().Count > 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                Assert.Empty(Ui.Notices());
             }
         }
     }

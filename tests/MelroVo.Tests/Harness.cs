@@ -57,13 +57,13 @@ namespace MelroVo.Tests
 
     public static class Ui
     {
-        // Runs the action; every MessageBox it shows is answered with `answer`, every file dialog accepted.
-        // Returns the MessageBoxes' texts.
-        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK)
+        // Runs the action; every MessageBox it shows is answered with `answer` (after `wait` ms), every file
+        // dialog accepted. Returns the MessageBoxes' texts.
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.OK, int wait = 50)
         {
             List<string> texts = new List<string>();
             HashSet<Form> accepted = new HashSet<Form>();
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = wait })
             {
                 timer.Tick += (s, e) =>
                 {
