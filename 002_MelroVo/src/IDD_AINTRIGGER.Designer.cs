@@ -439,6 +439,7 @@ namespace MelroVo
             // 
             this.ChaName1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName1.Location = new System.Drawing.Point(75, 112);
+            this.ChaName1.MaxLength = 64;
             this.ChaName1.Name = "ChaName1";
             this.ChaName1.Size = new System.Drawing.Size(293, 25);
             this.ChaName1.TabIndex = 29;
@@ -447,6 +448,7 @@ namespace MelroVo
             // 
             this.ChaName11.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName11.Location = new System.Drawing.Point(385, 112);
+            this.ChaName11.MaxLength = 64;
             this.ChaName11.Name = "ChaName11";
             this.ChaName11.Size = new System.Drawing.Size(293, 25);
             this.ChaName11.TabIndex = 30;
@@ -455,6 +457,7 @@ namespace MelroVo
             // 
             this.ChaName21.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName21.Location = new System.Drawing.Point(695, 112);
+            this.ChaName21.MaxLength = 64;
             this.ChaName21.Name = "ChaName21";
             this.ChaName21.Size = new System.Drawing.Size(293, 25);
             this.ChaName21.TabIndex = 31;
@@ -581,6 +584,7 @@ namespace MelroVo
             // 
             this.ChaName2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName2.Location = new System.Drawing.Point(75, 184);
+            this.ChaName2.MaxLength = 64;
             this.ChaName2.Name = "ChaName2";
             this.ChaName2.Size = new System.Drawing.Size(293, 25);
             this.ChaName2.TabIndex = 45;
@@ -589,6 +593,7 @@ namespace MelroVo
             // 
             this.ChaName12.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName12.Location = new System.Drawing.Point(385, 184);
+            this.ChaName12.MaxLength = 64;
             this.ChaName12.Name = "ChaName12";
             this.ChaName12.Size = new System.Drawing.Size(293, 25);
             this.ChaName12.TabIndex = 46;
@@ -597,6 +602,7 @@ namespace MelroVo
             // 
             this.ChaName22.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName22.Location = new System.Drawing.Point(695, 184);
+            this.ChaName22.MaxLength = 64;
             this.ChaName22.Name = "ChaName22";
             this.ChaName22.Size = new System.Drawing.Size(293, 25);
             this.ChaName22.TabIndex = 47;
@@ -723,6 +729,7 @@ namespace MelroVo
             // 
             this.ChaName3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName3.Location = new System.Drawing.Point(75, 256);
+            this.ChaName3.MaxLength = 64;
             this.ChaName3.Name = "ChaName3";
             this.ChaName3.Size = new System.Drawing.Size(293, 25);
             this.ChaName3.TabIndex = 61;
@@ -732,6 +739,7 @@ namespace MelroVo
             // 
             this.ChaName13.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName13.Location = new System.Drawing.Point(385, 256);
+            this.ChaName13.MaxLength = 64;
             this.ChaName13.Name = "ChaName13";
             this.ChaName13.Size = new System.Drawing.Size(293, 25);
             this.ChaName13.TabIndex = 62;
@@ -740,6 +748,7 @@ namespace MelroVo
             // 
             this.ChaName23.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName23.Location = new System.Drawing.Point(695, 256);
+            this.ChaName23.MaxLength = 64;
             this.ChaName23.Name = "ChaName23";
             this.ChaName23.Size = new System.Drawing.Size(293, 25);
             this.ChaName23.TabIndex = 63;
@@ -867,6 +876,7 @@ namespace MelroVo
             // 
             this.ChaName4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName4.Location = new System.Drawing.Point(75, 328);
+            this.ChaName4.MaxLength = 64;
             this.ChaName4.Name = "ChaName4";
             this.ChaName4.Size = new System.Drawing.Size(293, 25);
             this.ChaName4.TabIndex = 77;
@@ -875,6 +885,7 @@ namespace MelroVo
             // 
             this.ChaName14.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName14.Location = new System.Drawing.Point(385, 328);
+            this.ChaName14.MaxLength = 64;
             this.ChaName14.Name = "ChaName14";
             this.ChaName14.Size = new System.Drawing.Size(293, 25);
             this.ChaName14.TabIndex = 78;
@@ -883,6 +894,7 @@ namespace MelroVo
             // 
             this.ChaName24.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName24.Location = new System.Drawing.Point(695, 328);
+            this.ChaName24.MaxLength = 64;
             this.ChaName24.Name = "ChaName24";
             this.ChaName24.Size = new System.Drawing.Size(293, 25);
             this.ChaName24.TabIndex = 79;
@@ -1010,6 +1022,7 @@ namespace MelroVo
             // 
             this.ChaName5.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName5.Location = new System.Drawing.Point(75, 400);
+            this.ChaName5.MaxLength = 64;
             this.ChaName5.Name = "ChaName5";
             this.ChaName5.Size = new System.Drawing.Size(293, 25);
             this.ChaName5.TabIndex = 93;
@@ -1018,6 +1031,7 @@ namespace MelroVo
             // 
             this.ChaName15.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName15.Location = new System.Drawing.Point(385, 400);
+            this.ChaName15.MaxLength = 64;
             this.ChaName15.Name = "ChaName15";
             this.ChaName15.Size = new System.Drawing.Size(293, 25);
             this.ChaName15.TabIndex = 94;
@@ -1026,6 +1040,7 @@ namespace MelroVo
             // 
             this.ChaName25.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName25.Location = new System.Drawing.Point(695, 400);
+            this.ChaName25.MaxLength = 64;
             this.ChaName25.Name = "ChaName25";
             this.ChaName25.Size = new System.Drawing.Size(293, 25);
             this.ChaName25.TabIndex = 95;
@@ -1152,6 +1167,7 @@ namespace MelroVo
             // 
             this.ChaName6.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName6.Location = new System.Drawing.Point(75, 472);
+            this.ChaName6.MaxLength = 64;
             this.ChaName6.Name = "ChaName6";
             this.ChaName6.Size = new System.Drawing.Size(293, 25);
             this.ChaName6.TabIndex = 109;
@@ -1160,6 +1176,7 @@ namespace MelroVo
             // 
             this.ChaName16.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName16.Location = new System.Drawing.Point(385, 472);
+            this.ChaName16.MaxLength = 64;
             this.ChaName16.Name = "ChaName16";
             this.ChaName16.Size = new System.Drawing.Size(293, 25);
             this.ChaName16.TabIndex = 110;
@@ -1168,6 +1185,7 @@ namespace MelroVo
             // 
             this.ChaName26.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName26.Location = new System.Drawing.Point(695, 472);
+            this.ChaName26.MaxLength = 64;
             this.ChaName26.Name = "ChaName26";
             this.ChaName26.Size = new System.Drawing.Size(293, 25);
             this.ChaName26.TabIndex = 111;
@@ -1296,6 +1314,7 @@ namespace MelroVo
             // 
             this.ChaName7.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName7.Location = new System.Drawing.Point(75, 544);
+            this.ChaName7.MaxLength = 64;
             this.ChaName7.Name = "ChaName7";
             this.ChaName7.Size = new System.Drawing.Size(293, 25);
             this.ChaName7.TabIndex = 125;
@@ -1305,6 +1324,7 @@ namespace MelroVo
             // 
             this.ChaName17.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName17.Location = new System.Drawing.Point(385, 544);
+            this.ChaName17.MaxLength = 64;
             this.ChaName17.Name = "ChaName17";
             this.ChaName17.Size = new System.Drawing.Size(293, 25);
             this.ChaName17.TabIndex = 126;
@@ -1313,6 +1333,7 @@ namespace MelroVo
             // 
             this.ChaName27.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName27.Location = new System.Drawing.Point(695, 544);
+            this.ChaName27.MaxLength = 64;
             this.ChaName27.Name = "ChaName27";
             this.ChaName27.Size = new System.Drawing.Size(293, 25);
             this.ChaName27.TabIndex = 127;
@@ -1441,6 +1462,7 @@ namespace MelroVo
             // 
             this.ChaName8.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName8.Location = new System.Drawing.Point(75, 616);
+            this.ChaName8.MaxLength = 64;
             this.ChaName8.Name = "ChaName8";
             this.ChaName8.Size = new System.Drawing.Size(293, 25);
             this.ChaName8.TabIndex = 141;
@@ -1449,6 +1471,7 @@ namespace MelroVo
             // 
             this.ChaName18.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName18.Location = new System.Drawing.Point(385, 616);
+            this.ChaName18.MaxLength = 64;
             this.ChaName18.Name = "ChaName18";
             this.ChaName18.Size = new System.Drawing.Size(293, 25);
             this.ChaName18.TabIndex = 142;
@@ -1457,6 +1480,7 @@ namespace MelroVo
             // 
             this.ChaName28.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName28.Location = new System.Drawing.Point(695, 616);
+            this.ChaName28.MaxLength = 64;
             this.ChaName28.Name = "ChaName28";
             this.ChaName28.Size = new System.Drawing.Size(293, 25);
             this.ChaName28.TabIndex = 143;

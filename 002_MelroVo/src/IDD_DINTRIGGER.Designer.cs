@@ -341,6 +341,7 @@ namespace MelroVo
             this.ChaName1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName1.Location = new System.Drawing.Point(184, 80);
             this.ChaName1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName1.MaxLength = 64;
             this.ChaName1.Name = "ChaName1";
             this.ChaName1.Size = new System.Drawing.Size(157, 27);
             this.ChaName1.TabIndex = 13;
@@ -350,6 +351,7 @@ namespace MelroVo
             this.ChaName11.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName11.Location = new System.Drawing.Point(347, 80);
             this.ChaName11.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName11.MaxLength = 64;
             this.ChaName11.Name = "ChaName11";
             this.ChaName11.Size = new System.Drawing.Size(157, 27);
             this.ChaName11.TabIndex = 14;
@@ -360,6 +362,7 @@ namespace MelroVo
             this.ChaName21.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName21.Location = new System.Drawing.Point(510, 80);
             this.ChaName21.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName21.MaxLength = 64;
             this.ChaName21.Name = "ChaName21";
             this.ChaName21.Size = new System.Drawing.Size(157, 27);
             this.ChaName21.TabIndex = 15;
@@ -472,6 +475,7 @@ namespace MelroVo
             this.ChaName2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName2.Location = new System.Drawing.Point(184, 116);
             this.ChaName2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName2.MaxLength = 64;
             this.ChaName2.Name = "ChaName2";
             this.ChaName2.Size = new System.Drawing.Size(157, 27);
             this.ChaName2.TabIndex = 25;
@@ -481,6 +485,7 @@ namespace MelroVo
             this.ChaName12.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName12.Location = new System.Drawing.Point(347, 116);
             this.ChaName12.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName12.MaxLength = 64;
             this.ChaName12.Name = "ChaName12";
             this.ChaName12.Size = new System.Drawing.Size(157, 27);
             this.ChaName12.TabIndex = 26;
@@ -490,6 +495,7 @@ namespace MelroVo
             this.ChaName22.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName22.Location = new System.Drawing.Point(510, 116);
             this.ChaName22.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName22.MaxLength = 64;
             this.ChaName22.Name = "ChaName22";
             this.ChaName22.Size = new System.Drawing.Size(157, 27);
             this.ChaName22.TabIndex = 27;
@@ -601,6 +607,7 @@ namespace MelroVo
             this.ChaName3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName3.Location = new System.Drawing.Point(184, 152);
             this.ChaName3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName3.MaxLength = 64;
             this.ChaName3.Name = "ChaName3";
             this.ChaName3.Size = new System.Drawing.Size(157, 27);
             this.ChaName3.TabIndex = 37;
@@ -610,6 +617,7 @@ namespace MelroVo
             this.ChaName13.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName13.Location = new System.Drawing.Point(347, 152);
             this.ChaName13.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName13.MaxLength = 64;
             this.ChaName13.Name = "ChaName13";
             this.ChaName13.Size = new System.Drawing.Size(157, 27);
             this.ChaName13.TabIndex = 38;
@@ -619,6 +627,7 @@ namespace MelroVo
             this.ChaName23.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName23.Location = new System.Drawing.Point(510, 152);
             this.ChaName23.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName23.MaxLength = 64;
             this.ChaName23.Name = "ChaName23";
             this.ChaName23.Size = new System.Drawing.Size(157, 27);
             this.ChaName23.TabIndex = 39;
@@ -730,6 +739,7 @@ namespace MelroVo
             this.ChaName4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName4.Location = new System.Drawing.Point(184, 188);
             this.ChaName4.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName4.MaxLength = 64;
             this.ChaName4.Name = "ChaName4";
             this.ChaName4.Size = new System.Drawing.Size(157, 27);
             this.ChaName4.TabIndex = 49;
@@ -739,6 +749,7 @@ namespace MelroVo
             this.ChaName14.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName14.Location = new System.Drawing.Point(347, 188);
             this.ChaName14.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName14.MaxLength = 64;
             this.ChaName14.Name = "ChaName14";
             this.ChaName14.Size = new System.Drawing.Size(157, 27);
             this.ChaName14.TabIndex = 50;
@@ -748,6 +759,7 @@ namespace MelroVo
             this.ChaName24.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName24.Location = new System.Drawing.Point(510, 188);
             this.ChaName24.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName24.MaxLength = 64;
             this.ChaName24.Name = "ChaName24";
             this.ChaName24.Size = new System.Drawing.Size(157, 27);
             this.ChaName24.TabIndex = 51;
@@ -913,6 +925,7 @@ namespace MelroVo
             this.ChaName5.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName5.Location = new System.Drawing.Point(184, 0);
             this.ChaName5.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName5.MaxLength = 64;
             this.ChaName5.Name = "ChaName5";
             this.ChaName5.Size = new System.Drawing.Size(157, 27);
             this.ChaName5.TabIndex = 2;
@@ -922,6 +935,7 @@ namespace MelroVo
             this.ChaName15.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName15.Location = new System.Drawing.Point(347, 0);
             this.ChaName15.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName15.MaxLength = 64;
             this.ChaName15.Name = "ChaName15";
             this.ChaName15.Size = new System.Drawing.Size(157, 27);
             this.ChaName15.TabIndex = 3;
@@ -931,6 +945,7 @@ namespace MelroVo
             this.ChaName25.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName25.Location = new System.Drawing.Point(510, 0);
             this.ChaName25.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName25.MaxLength = 64;
             this.ChaName25.Name = "ChaName25";
             this.ChaName25.Size = new System.Drawing.Size(157, 27);
             this.ChaName25.TabIndex = 4;
@@ -1041,6 +1056,7 @@ namespace MelroVo
             this.ChaName6.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName6.Location = new System.Drawing.Point(184, 36);
             this.ChaName6.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName6.MaxLength = 64;
             this.ChaName6.Name = "ChaName6";
             this.ChaName6.Size = new System.Drawing.Size(157, 27);
             this.ChaName6.TabIndex = 14;
@@ -1050,6 +1066,7 @@ namespace MelroVo
             this.ChaName16.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName16.Location = new System.Drawing.Point(347, 36);
             this.ChaName16.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName16.MaxLength = 64;
             this.ChaName16.Name = "ChaName16";
             this.ChaName16.Size = new System.Drawing.Size(157, 27);
             this.ChaName16.TabIndex = 15;
@@ -1059,6 +1076,7 @@ namespace MelroVo
             this.ChaName26.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName26.Location = new System.Drawing.Point(510, 36);
             this.ChaName26.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName26.MaxLength = 64;
             this.ChaName26.Name = "ChaName26";
             this.ChaName26.Size = new System.Drawing.Size(157, 27);
             this.ChaName26.TabIndex = 16;
@@ -1168,6 +1186,7 @@ namespace MelroVo
             this.ChaName7.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName7.Location = new System.Drawing.Point(184, 72);
             this.ChaName7.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName7.MaxLength = 64;
             this.ChaName7.Name = "ChaName7";
             this.ChaName7.Size = new System.Drawing.Size(157, 27);
             this.ChaName7.TabIndex = 26;
@@ -1177,6 +1196,7 @@ namespace MelroVo
             this.ChaName17.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName17.Location = new System.Drawing.Point(347, 72);
             this.ChaName17.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName17.MaxLength = 64;
             this.ChaName17.Name = "ChaName17";
             this.ChaName17.Size = new System.Drawing.Size(157, 27);
             this.ChaName17.TabIndex = 27;
@@ -1186,6 +1206,7 @@ namespace MelroVo
             this.ChaName27.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName27.Location = new System.Drawing.Point(510, 72);
             this.ChaName27.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName27.MaxLength = 64;
             this.ChaName27.Name = "ChaName27";
             this.ChaName27.Size = new System.Drawing.Size(157, 27);
             this.ChaName27.TabIndex = 28;
@@ -1295,6 +1316,7 @@ namespace MelroVo
             this.ChaName8.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName8.Location = new System.Drawing.Point(184, 108);
             this.ChaName8.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName8.MaxLength = 64;
             this.ChaName8.Name = "ChaName8";
             this.ChaName8.Size = new System.Drawing.Size(157, 27);
             this.ChaName8.TabIndex = 38;
@@ -1304,6 +1326,7 @@ namespace MelroVo
             this.ChaName18.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName18.Location = new System.Drawing.Point(347, 108);
             this.ChaName18.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName18.MaxLength = 64;
             this.ChaName18.Name = "ChaName18";
             this.ChaName18.Size = new System.Drawing.Size(157, 27);
             this.ChaName18.TabIndex = 39;
@@ -1313,6 +1336,7 @@ namespace MelroVo
             this.ChaName28.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ChaName28.Location = new System.Drawing.Point(510, 108);
             this.ChaName28.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.ChaName28.MaxLength = 64;
             this.ChaName28.Name = "ChaName28";
             this.ChaName28.Size = new System.Drawing.Size(157, 27);
             this.ChaName28.TabIndex = 40;
@@ -1546,6 +1570,7 @@ namespace MelroVo
             this.textBox_interval0.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_interval0.Location = new System.Drawing.Point(167, 39);
             this.textBox_interval0.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_interval0.MaxLength = 64;
             this.textBox_interval0.Name = "textBox_interval0";
             this.textBox_interval0.Size = new System.Drawing.Size(244, 27);
             this.textBox_interval0.TabIndex = 10;
@@ -1565,6 +1590,7 @@ namespace MelroVo
             this.textBox_TotalValue0.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_TotalValue0.Location = new System.Drawing.Point(566, 39);
             this.textBox_TotalValue0.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_TotalValue0.MaxLength = 64;
             this.textBox_TotalValue0.Name = "textBox_TotalValue0";
             this.textBox_TotalValue0.Size = new System.Drawing.Size(244, 27);
             this.textBox_TotalValue0.TabIndex = 12;
@@ -1730,6 +1756,7 @@ namespace MelroVo
             this.textBox_interval1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_interval1.Location = new System.Drawing.Point(167, 39);
             this.textBox_interval1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_interval1.MaxLength = 64;
             this.textBox_interval1.Name = "textBox_interval1";
             this.textBox_interval1.Size = new System.Drawing.Size(244, 27);
             this.textBox_interval1.TabIndex = 9;
@@ -1749,6 +1776,7 @@ namespace MelroVo
             this.textBox_TotalValue1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_TotalValue1.Location = new System.Drawing.Point(566, 39);
             this.textBox_TotalValue1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_TotalValue1.MaxLength = 64;
             this.textBox_TotalValue1.Name = "textBox_TotalValue1";
             this.textBox_TotalValue1.Size = new System.Drawing.Size(244, 27);
             this.textBox_TotalValue1.TabIndex = 11;
@@ -1897,6 +1925,7 @@ namespace MelroVo
             this.textBox_interval2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_interval2.Location = new System.Drawing.Point(167, 39);
             this.textBox_interval2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_interval2.MaxLength = 64;
             this.textBox_interval2.Name = "textBox_interval2";
             this.textBox_interval2.Size = new System.Drawing.Size(244, 27);
             this.textBox_interval2.TabIndex = 8;
@@ -1916,6 +1945,7 @@ namespace MelroVo
             this.textBox_TotalValue2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_TotalValue2.Location = new System.Drawing.Point(566, 39);
             this.textBox_TotalValue2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_TotalValue2.MaxLength = 64;
             this.textBox_TotalValue2.Name = "textBox_TotalValue2";
             this.textBox_TotalValue2.Size = new System.Drawing.Size(244, 27);
             this.textBox_TotalValue2.TabIndex = 10;
@@ -2075,6 +2105,7 @@ namespace MelroVo
             this.textBox_interval3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_interval3.Location = new System.Drawing.Point(167, 39);
             this.textBox_interval3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_interval3.MaxLength = 64;
             this.textBox_interval3.Name = "textBox_interval3";
             this.textBox_interval3.Size = new System.Drawing.Size(244, 27);
             this.textBox_interval3.TabIndex = 9;
@@ -2094,6 +2125,7 @@ namespace MelroVo
             this.textBox_TotalValue3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.textBox_TotalValue3.Location = new System.Drawing.Point(566, 39);
             this.textBox_TotalValue3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox_TotalValue3.MaxLength = 64;
             this.textBox_TotalValue3.Name = "textBox_TotalValue3";
             this.textBox_TotalValue3.Size = new System.Drawing.Size(244, 27);
             this.textBox_TotalValue3.TabIndex = 11;

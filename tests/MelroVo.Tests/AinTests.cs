@@ -41,6 +41,8 @@ namespace MelroVo.Tests
                 Ui.Find<TextBox>(page, "ConTime8").Text = "30";
                 Ui.Find<TextBox>(page, "uplimit1").Text = "-12.5";
                 Ui.Find<TextBox>(page, "ChaName2").Text = "高温 high";
+                Ui.Type(Ui.Find<TextBox>(page, "ChaName21"), new string('R', 70));
+                Assert.Equal(64, Ui.Find<TextBox>(page, "ChaName21").Text.Length);   // a text slot holds 64 characters
                 Assert.DoesNotContain(Ui.Run(() => Ui.Click(page, "Write")), t => t.Contains("数据格式有误"));
                 Assert.Contains("写入成功(Write succeeded)...", Ui.Notices());
                 Assert.Equal(30, rtu.Device.Holding[0x120 + 6]);          // UI channel 8 is index 6

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -95,6 +96,25 @@ namespace MelroVo.Tests
                 Assert.Empty(rtu.Device.History);
                 for (int i = 0; i < 60 && Ui.Notices().Count > 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
                 Assert.Empty(Ui.Notices());
+            }
+        }
+
+        // A text slot holds 64 characters: DI7's longest Change SMS leaves DI0's interval text as it was.
+        [Fact]
+        public void LongestTextStaysInItsSlot()
+        {
+            using (Rtu rtu = new Rtu())
+            {
+                string text = string.Concat(Enumerable.Repeat("ABCDEFGHIJ", 7));
+                IDD_DINTRIGGER page = Open();
+                C<TextBox>(page, "textBox_interval0").Text = "DI0 interval hit";
+                Ui.Type(C<TextBox>(page, "ChaName28"), text);
+                Ui.Run(() => Ui.Click(page, "Write"));
+
+                rtu.Connect();
+                page = Open();
+                Assert.Equal(text.Substring(0, 64), C<TextBox>(page, "ChaName28").Text);
+                Assert.Equal("DI0 interval hit", C<TextBox>(page, "textBox_interval0").Text);
             }
         }
     }

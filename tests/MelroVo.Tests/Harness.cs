@@ -95,6 +95,13 @@ namespace MelroVo.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(root, name), new object[] { EventArgs.Empty });
         }
 
+        // Types the text into the box key by key (WM_CHAR), as a user does: the box's MaxLength applies.
+        public static void Type(TextBox box, string text)
+        {
+            foreach (char c in text)
+                Call(box, "WndProc", Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);
