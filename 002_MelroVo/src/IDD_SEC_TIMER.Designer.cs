@@ -111,7 +111,7 @@ namespace MelroVo
             // 
             this.TimerBox.Location = new System.Drawing.Point(20, 20);
             this.TimerBox.Name = "TimerBox";
-            this.TimerBox.Size = new System.Drawing.Size(890, 500);
+            this.TimerBox.Size = new System.Drawing.Size(910, 500);
             this.TimerBox.TabStop = false;
             this.TimerBox.Text = "周期定时器";
             // 
@@ -135,7 +135,7 @@ namespace MelroVo
             // 
             // IDD_SEC_TIMER
             // 
-            this.ClientSize = new System.Drawing.Size(930, 610);
+            this.ClientSize = new System.Drawing.Size(950, 610);
             this.Controls.Add(this.TimerBox);
             this.Controls.Add(this.Read);
             this.Controls.Add(this.Write);

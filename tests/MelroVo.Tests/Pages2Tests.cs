@@ -64,6 +64,7 @@ namespace MelroVo.Tests
                 Ui.Find<TextBox>(page, "Second10").Text = "";
                 Ui.Run(() => Ui.Click(page, "Read"));
                 Assert.Equal("45", Ui.Find<TextBox>(page, "Second10").Text);
+                Assert.True(Ui.Find<TextBox>(page, "Doing1").Right <= Ui.Find<GroupBox>(page, "TimerBox").DisplayRectangle.Right);
             }
         }
 
