@@ -87,6 +87,43 @@ namespace MelroVo.Tests
             }
         }
 
+        // Edit Slave Device: the mouse enters the type cell of 20001 (a click on it, then on its arrow) and OK
+        // follows without a pick: the register keeps its type.
+        [Fact]
+        public void EditorKeepsATypeLeftWithoutAPick()
+        {
+            using (new Rtu())
+            using (IDD_SLAVE page = new IDD_SLAVE())
+            {
+                page.Show();
+                Ui.Run(() => Ui.Click(page, "btn_Read"));
+                Assert.Empty(Add(page, 0, "5", "03", 1, "3"));
+                int reg = C.Get_RegInfoaddr(0, 20001);
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (!(f is IDD_EDITOR_INTEGER) || Ui.Find<DataGridView>(f, "Dg").RowCount < 3) continue;
+                            timer.Stop();
+                            DataGridView dg = Ui.Find<DataGridView>(f, "Dg");
+                            System.Drawing.Rectangle cell = dg.GetCellDisplayRectangle(3, 1, false);
+                            foreach (int x in new[] { cell.X + 20, cell.Right - 5 })
+                                foreach (int msg in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN (MK_LBUTTON), WM_LBUTTONUP
+                                    Ui.Call(dg, "WndProc", Message.Create(dg.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | x)));
+                            Ui.Click(f, "btn_Ok");
+                            break;
+                        }
+                    };
+                    timer.Start();
+                    Menu(page, "EditorSlaveToolStripMenuItem_Click");
+                }
+                Assert.Equal(1, C.ArrReg[reg].DataType);   // 16位有符号整型_AB
+                Assert.Equal(20001, C.ArrReg[reg].RegAddr);
+            }
+        }
+
         [Fact]
         public void AddRefusesAMapRangeInUse()
         {

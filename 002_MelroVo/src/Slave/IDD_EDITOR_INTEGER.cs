@@ -38,6 +38,7 @@ namespace MelroVo.Slave
             this.Dg.AllowUserToAddRows = false;
             this.Dg.AllowUserToResizeColumns = false;
             this.Dg.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            this.BindingContext = new BindingContext();    //Mono: 先创建, 否则第一次编辑下拉单元格时才创建, 会结束编辑并提交空值
 
             Cache SlaveCacheData = Cache.Instance(frmLogin.name);
             SlaveCacheData.isSubmit = false;

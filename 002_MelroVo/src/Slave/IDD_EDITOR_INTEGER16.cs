@@ -34,6 +34,7 @@ namespace MelroVo.Slave
             Dg.AllowUserToAddRows = false;
             Dg.AllowUserToResizeColumns = false;
             Dg.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            BindingContext = new BindingContext();    //Mono: 先创建, 否则第一次编辑下拉单元格时才创建, 会结束编辑并提交空值
 
             var cache = Cache.Instance(frmLogin.name);
             cache.isSubmit = false;
