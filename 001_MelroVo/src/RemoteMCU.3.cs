@@ -19,6 +19,7 @@ namespace MelroVo
 
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 string strBuffer = "";
                 strBuffer = "";
                 //=================DIN狀態設定==================
@@ -44,7 +45,8 @@ namespace MelroVo
                     strBuffer = strBuffer + value.ToString("X4");
                 }
 
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN1_Status_address, strBuffer);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN1_Status_address, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 string SendValue = "";
                 int sz = 0;
                 //=================計數器設定信息==================
@@ -65,7 +67,8 @@ namespace MelroVo
                     value = System.Convert.ToUInt16(_DIN_Counter4[i]);
                     strBuffer = strBuffer + value.ToString("X4");
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN2_Counter_Starting_valueH_address, strBuffer);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN2_Counter_Starting_valueH_address, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -74,7 +77,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinInterval1);
                     sz = pBuffer.Length;              
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -86,7 +89,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinIntervalAddr0, 128);              
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);              
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -94,7 +98,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinTotal1);
                     sz = pBuffer.Length;                    
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -106,7 +110,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinTotalAddr0, 128);                
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);              
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
 
                 strBuffer = "";
@@ -115,7 +120,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinInterval2);
                     sz = pBuffer.Length;                    
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -127,7 +132,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinIntervalAddr1, 128);             
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);              
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -135,7 +141,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinTotal2);
                     sz = pBuffer.Length;                    
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -147,7 +153,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinTotalAddr1, 128);               
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);            
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -155,7 +162,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinInterval3);
                     sz = pBuffer.Length;                   
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -167,7 +174,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinIntervalAddr2, 128);               
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);            
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -175,7 +183,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinTotal3);
                     sz = pBuffer.Length;                    
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -187,7 +195,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinTotalAddr2, 128);               
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);              
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -195,7 +204,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinInterval4);
                     sz = pBuffer.Length;                   
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -207,7 +216,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinIntervalAddr3, 128);                
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);      
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 strBuffer = "";
                 sz = 0;
@@ -215,7 +225,7 @@ namespace MelroVo
                 {
                     byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinTotal4);
                     sz = pBuffer.Length;                    
-                    if (sz > 256) sz = 256;
+                    if (sz > 128) sz = 128;
                     for (int i = 0; i < sz; i++)
                     {
                         strBuffer = strBuffer + pBuffer[i].ToString("X2");
@@ -227,7 +237,8 @@ namespace MelroVo
                 }
                 SendValue = RemoteMCU.LoadCustom(0x8200, (uint)DinTotalAddr3, 128);                
                 strBuffer = strBuffer.Insert(0, SendValue);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //==================DIN2~DIN4設定信息==================
                 strBuffer = "";
@@ -237,7 +248,8 @@ namespace MelroVo
                 strBuffer = strBuffer + value.ToString("X4");
                 value = System.Convert.ToUInt16(_DIN4_Debounce);
                 strBuffer = strBuffer + value.ToString("X4");
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN2_Debounce_address, strBuffer);   
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN2_Debounce_address, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 //=================Din顯示及警報文字編輯==================
                 for (int i = 0; i < 8; i++)
                 {
@@ -249,7 +261,7 @@ namespace MelroVo
                     {
                         byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinRecovery[i]);
                         sz = pBuffer.Length;                        
-                        if (sz > 256) sz = 256;
+                        if (sz > 128) sz = 128;
                         for (int j = 0; j < sz; j++)
                         {
                             strBuffer = strBuffer + pBuffer[j].ToString("X2");
@@ -262,7 +274,8 @@ namespace MelroVo
 
                     SendValue = RemoteMCU.LoadCustom(0x8200, (ushort)(0x7800 + i * 3 * 128), 128);                    
                     strBuffer = strBuffer.Insert(0, SendValue);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);                  
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
 
 
                     strBuffer = "";
@@ -271,7 +284,7 @@ namespace MelroVo
                     {
                         byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinAlarm[i]);
                         sz = pBuffer.Length;                        
-                        if (sz > 256) sz = 256;
+                        if (sz > 128) sz = 128;
                         for (int j = 0; j < sz; j++)
                         {
                             strBuffer = strBuffer + pBuffer[j].ToString("X2");
@@ -283,7 +296,8 @@ namespace MelroVo
                     }
                     SendValue = RemoteMCU.LoadCustom(0x8200, (uint)(0x7800 + (i * 3 + 1) * 128), 128);                    
                     strBuffer = strBuffer.Insert(0, SendValue);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);                   
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
 
 
                     strBuffer = "";
@@ -292,7 +306,7 @@ namespace MelroVo
                     {
                         byte[] pBuffer = System.Text.Encoding.Unicode.GetBytes(_DinChange[i]);
                         sz = pBuffer.Length;                        
-                        if (sz > 256) sz = 256;
+                        if (sz > 128) sz = 128;
                         for (int j = 0; j < sz; j++)
                         {
                             strBuffer = strBuffer + pBuffer[j].ToString("X2");
@@ -304,7 +318,8 @@ namespace MelroVo
                     }
                     SendValue = RemoteMCU.LoadCustom(0x8200, (uint)(0x7800 + (i * 3 + 2) * 128), 128);                    
                     strBuffer = strBuffer.Insert(0, SendValue);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, 0x1200, strBuffer);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                 }
 
                 strBuffer = "";
