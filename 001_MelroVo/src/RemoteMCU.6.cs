@@ -202,7 +202,11 @@ namespace MelroVo
                     multiRegValue += temp.ToString("X4");
 
                 }
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, Second_Timer_TEL1_WEEK_address, multiRegValue);
+                MODBUSRESULT result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, Second_Timer_TEL1_WEEK_address, multiRegValue);
+                if (result != MODBUSRESULT.OK)
+                {
+                    return result;
+                }
 
                 multiRegValue = "";
                 multiRegValue = "0001";
