@@ -884,6 +884,10 @@ namespace MelroVo
                 Wrstr = LoadCustom(0x8200, (uint)HW_DEVICE_ID_address, 160);
                 str = str.Insert(0, Wrstr);
                 MODBUSRESULT ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                if (ret != MODBUSRESULT.OK)
+                {
+                    return ret;
+                }
                 str = "";
                 cpylength = 0;
                 if (!string.IsNullOrEmpty(_Ali_DeviceName))
