@@ -259,6 +259,7 @@ namespace MelroVo
             string RetStr01 = "";        //发送字符串
             ushort us;           //发送的USHORT型数据
             int i;
+            MODBUSRESULT RetValue;
 
             //第1组6X16个寄存器的值
             for (int j = 0; j < 6; j++)          
@@ -310,8 +311,9 @@ namespace MelroVo
                     }
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
         Expand_Register1_start_address, RetStr01);//写扩展寄存器第1组的值  
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
             RetStr01 = "";        //发送字符串
 
             //第2组6X16个寄存器的值
@@ -364,8 +366,9 @@ namespace MelroVo
                 }
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
         Expand_Register7_start_address, RetStr01);//写扩展寄存器第2组的值  
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
 
 
             RetStr01 = "";        //发送字符串
@@ -420,8 +423,9 @@ namespace MelroVo
                 }
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
         Expand_Register13_start_address, RetStr01);//写扩展寄存器第3组的值  
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
 
         //阈值
             RetStr01 = "";        //发送字符串
@@ -430,8 +434,9 @@ namespace MelroVo
                 us = Convert.ToUInt16(_high_low[j]);
                 RetStr01 = String.Concat(RetStr01, us.ToString("X4"));
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
         Expand_Register1_high_low_address, RetStr01);                    //写阈值寄存器
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
             RetStr01 = "";
             //通道名字
             for (int j = 0; j < 4; j++)
@@ -459,8 +464,9 @@ namespace MelroVo
 
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
        Expand_Register1_NAME_address, RetStr01);  //写入4组20个字的通道名字
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
             RetStr01 = "";
             //通道名字
             for (int j = 0; j < 4; j++)
@@ -488,8 +494,9 @@ namespace MelroVo
 
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
        Expand_Register5_NAME_address, RetStr01);  //写入4组20个字的通道名字
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
             RetStr01 = "";
             //通道名字
             for (int j = 0; j < 4; j++)
@@ -517,8 +524,9 @@ namespace MelroVo
 
                 //转换结束
             }
-            objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
+            RetValue = objMB.WriteMultiRegister(Addr.ToString("X2"), 16,
        Expand_Register9_NAME_address, RetStr01);  //写入4组20个字的通道名字
+            if (RetValue != MODBUSRESULT.OK) return RetValue;
             RetStr01 = "";
             //通道名字
             for (int j = 0; j < 4; j++)
