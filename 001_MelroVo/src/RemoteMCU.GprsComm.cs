@@ -172,7 +172,7 @@ namespace MelroVo
                 {
                     strData += "00";
                 }
-                strText = LoadCustom(0x8200, EEP_COM1_address + 0x8C0, (ushort)MaxAlmInfo);                //组合报文头信息
+                strText = LoadCustom(0x8200, EEP_COM1_address + 0x8C0, 64 * 2);                //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
 
