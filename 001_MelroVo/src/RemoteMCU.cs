@@ -587,7 +587,7 @@ namespace MelroVo
                 strRead = LoadCustom(0x8200, (UInt32)A_CLOUD_CONFIG, temp.Length/2);
                 temp = temp.Insert(0, strRead);
                 MODBUSRESULT mr = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, temp);
-                return MODBUSRESULT.OK;
+                return mr;
             }
             #endregion
         }
