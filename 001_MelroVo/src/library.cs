@@ -26,11 +26,11 @@ namespace MelroVo
             int num = 0;
             string text = "";
             ArrayList arrayList = new ArrayList();
-            for (int i = 0; i < Src.Length; i++)
+            for (int i = 0; i <= Src.Length; i++)
             {
-                if (num < len && i == Src.Length)
+                if (i == Src.Length)
                 {
-                    for (int j = num; j <= len; j++)
+                    for (int j = num; j < len; j++)
                     {
                         text += "0";
                     }
@@ -210,7 +210,7 @@ namespace MelroVo
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append(num.ToString("X2"));
             stringBuilder.Append(b.ToString("X2"));
-            stringBuilder.Append(StartAddr.ToString("X2"));
+            stringBuilder.Append(StartAddr.ToString("X4"));
             int num2 = data.Length / 2;
             stringBuilder.Append(num2.ToString("X4"));
             int num3 = num2 * 2;
@@ -678,7 +678,7 @@ namespace MelroVo
         {
             int result = 0;
             Cache cache = Cache.Instance("S275-RTU");
-            if (value >= cache.MinBool && value < cache.MaxBool)
+            if (value >= cache.MinBool && value <= cache.MaxBool)
             {
                 result = cache.TypeBool[cache.GetArraySuffix(cache.DiffBool, value)];
             }
