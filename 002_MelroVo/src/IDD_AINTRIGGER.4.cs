@@ -145,6 +145,7 @@ namespace MelroVo
         public void ReadData()
         {
             bool bAIN_TRIGGER_DATA = false;
+            bool bAIN_DATA = false;
             try
             {
                 frmShowMsg f1 = new frmShowMsg();
@@ -166,17 +167,19 @@ namespace MelroVo
                 if (_ret == MODBUSRESULT.OK)
                 {
                     loadAindata();
-                    bAIN_TRIGGER_DATA = true;
+                    bAIN_DATA = true;
                 }
                 else
-                    bAIN_TRIGGER_DATA = false;
+                    bAIN_DATA = false;
 
 
                 f1.Close();
 
                 frmShowMsg f = new frmShowMsg();
-                if (bAIN_TRIGGER_DATA)
+                if (bAIN_TRIGGER_DATA && bAIN_DATA)
                     f.Msg = "读取成功(Read succeeded)...";
+                else if (bAIN_TRIGGER_DATA)
+                    f.Msg = "读取失败(Read failed)...";
                 else
                 {
                     f.Msg = "读取失败(Read failed)...";
