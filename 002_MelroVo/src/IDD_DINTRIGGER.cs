@@ -231,10 +231,16 @@ namespace MelroVo
                     msgDlg.ActionMessage("Di data reading...");
                 _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果 
                 _ret = frmLogin.objMCU.DINTRIGGER.ReadCurrData();
-                _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
-                _ret = frmLogin.objMCU.DINTRIGGER.Read();
-                _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
-                _ret = frmLogin.objMCU.DINTRIGGER.ReadDinInfo();
+                if (_ret == MODBUSRESULT.OK)
+                {
+                    _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
+                    _ret = frmLogin.objMCU.DINTRIGGER.Read();
+                }
+                if (_ret == MODBUSRESULT.OK)
+                {
+                    _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
+                    _ret = frmLogin.objMCU.DINTRIGGER.ReadDinInfo();
+                }
                 if (_ret == MODBUSRESULT.OK)
                 {
                     loaddata(); loadcurrdata(); isdone = true;
@@ -281,8 +287,11 @@ namespace MelroVo
                     _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
                     _ret = frmLogin.objMCU.DINTRIGGER.Write();
 
-                    _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
-                    _ret = frmLogin.objMCU.DINTRIGGER.WriteDinInfo();
+                    if (_ret == MODBUSRESULT.OK)
+                    {
+                        _ret = MODBUSRESULT.Timeout;//初始化modbus交换结果
+                        _ret = frmLogin.objMCU.DINTRIGGER.WriteDinInfo();
+                    }
                     if (ret == MODBUSRESULT.OK)
                     {
                         ret = frmLogin.objMCU.DEVICE_COF.Write_Save();
