@@ -217,6 +217,16 @@ namespace MelroVo.Slave
 			Cache cache = Cache.Instance(frmLogin.name);
 			library library = library.Instance();
 			SoftInterface softInterface = SoftInterface.Instance();
+			for (int k = 0; k <= this.Dg.RowCount - 1; k++)
+			{
+				object confirmValue = this.Dg[5, k].Value;
+				ushort confirmSec;
+				if (confirmValue != null && !ushort.TryParse(confirmValue.ToString(), out confirmSec))
+				{
+					MessageBox.Show(this.Dg.Columns[5].HeaderText);
+					return;
+				}
+			}
 			for (int i = 0; i <= this.Dg.RowCount - 1; i++)
 			{
 				RegInfo regInfo = default(RegInfo);
