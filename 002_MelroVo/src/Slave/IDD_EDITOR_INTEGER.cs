@@ -295,6 +295,21 @@ namespace MelroVo.Slave
             Cache SlaveCacheData = Cache.Instance(frmLogin.name);
             library lib = library.Instance();
             SoftInterface SoftBase = SoftInterface.Instance();
+            //先校验所有行的数值输入
+            try
+            {
+                for (int i = 0; i <= Dg.RowCount - 1; i++)
+                {
+                    float.Parse(lib.TryString(Dg[6, i].Value.ToString()));
+                    float.Parse(lib.TryString(Dg[7, i].Value.ToString()));
+                    Convert.ToUInt16(Dg[5, i].Value);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return;
+            }
             //开始读取
             for (int i = 0; i <= Dg.RowCount - 1; i++)
             {
