@@ -1194,6 +1194,43 @@ namespace MelroVo.Slave
                     result = true;
                 }
 
+                ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4E60, 64, out msg);
+                if (ret == MODBUSRESULT.OK)
+                {
+                    library lib = library.Instance();
+                    Cache cache = Cache.Instance("S275-RTU");
+                    RegInfo reg;
+                    SlaveInfo slave = cache.ArrSlave[0];
+                    msg = msg.Substring(6, msg.Length - 10);
+                    string[] arrstr = lib.StringToArrayString(msg, 4);
+
+                    for (int i = 64; i < 64 + arrstr.Length; i++)
+                    {
+                        reg = cache.ArrReg[cache.LenBool + i];//16位寄存器数据都从20000开始
+                        if (reg.DataType >= 1 && reg.DataType <= 2)
+                        {
+                            if (cache.ReadFlag[cache.LenBool + i] == 1)
+                            {
+                                lv16Byte.Items[i].SubItems[1].Text = ((Convert.ToInt16(arrstr[i-64], 16)) * reg.ratio).ToString();
+                            }
+                        }
+                        else if (reg.DataType >= 3 && reg.DataType <= 4)
+                        {
+                            if (cache.ReadFlag[cache.LenBool + i] == 1)
+                            {
+                                //数据类型为无符号整形时，系数倍数还是按原倍数处理
+                                lv16Byte.Items[i].SubItems[1].Text = ((Convert.ToUInt16(arrstr[i-64], 16)) * reg.ratio).ToString();
+                            }
+                        }
+                        else
+                        {
+                            lv16Byte.Items[i].SubItems[1].Text = ("");
+                        }
+                    }
+
+                    result = true;
+                }
+
 
                 ret = frmLogin.objMCU._objMB.ReadMultiRegister("01", 0x03, 0x4EA0, 64, out msg);
                 if (ret == MODBUSRESULT.OK)
@@ -1250,24 +1287,24 @@ namespace MelroVo.Slave
                     string[] arrstr = lib.StringToArrayString(msg, 8);
                     for (int i = 32; i < 32 + arrstr.Length; i++)
                     {
-                        reg = cache.ArrReg[cache.LenBool + cache.LenWord + cache.LenInt / 2 + i];
+                        reg = cache.ArrReg[cache.LenBool + cache.LenWord + i];
                         if (reg.DataType >= 5 && reg.DataType <= 8)
                         {
-                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + cache.LenInt / 2 + i] == 1)
+                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + i] == 1)
                             {
                                 lv32Byte.Items[i].SubItems[1].Text = ((Convert.ToInt32(arrstr[i-32], 16)) * reg.ratio).ToString();
                             }
                         }
                         else if (reg.DataType >= 9 && reg.DataType <= 12)
                         {
-                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + cache.LenInt / 2 + i] == 1)
+                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + i] == 1)
                             {
                                 lv32Byte.Items[i].SubItems[1].Text = ((Convert.ToUInt32(arrstr[i-32], 16)) * reg.ratio).ToString();
                             }
                         }
                         else if (reg.DataType >= 13 && reg.DataType <= 16)
                         {
-                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + cache.LenInt / 2 + i] == 1)
+                            if (cache.ReadFlag[cache.LenBool + cache.LenWord + i] == 1)
                             {
                                 Int32 val = Convert.ToInt32("0x" + arrstr[i-32], 16);
                                 byte[] data = BitConverter.GetBytes(val);
@@ -1410,7 +1447,12 @@ namespace MelroVo.Slave
             }
             catch
             {
+                timer1.Stop();
                 MessageBox.Show(this, "数据格式有误，请重新输入(Data format incorrect)！\n", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                if (checkBox1.Checked)
+                {
+                    timer1.Start();
+                }
             }
         }
 
