@@ -1146,7 +1146,7 @@ namespace MelroVo
         /// </summary>
         private void tabControl1_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && tabControl1.SelectedIndex >= 0)
             {
                 int x = e.X, y = e.Y;
                 //计算关闭区域
@@ -2639,6 +2639,10 @@ namespace MelroVo
 
                             ret = MODBUSRESULT.NO_START;
                             ret = frmLogin.objMCU.GPRS_COF.Write();
+                            if (ret != 0)
+                            {
+                                MessageBox.Show(this, "载入失败!\n", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+                            }
                             ret = frmLogin.objMCU.GPRS_COF.WriteCert();
                             if (ret != 0)
                             {
@@ -2791,6 +2795,10 @@ namespace MelroVo
                             }
                             ret = MODBUSRESULT.NO_START;
                             ret = frmLogin.objMCU.DINTRIGGER.Write();
+                            if (ret != 0)
+                            {
+                                MessageBox.Show(this, "载入失败!\n", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+                            }
 
                             ik++;
                             for (int i = 0; i < 8; i++)
@@ -2836,6 +2844,10 @@ namespace MelroVo
                             }
                             ret = MODBUSRESULT.NO_START;
                             ret = frmLogin.objMCU.AINTRIGGER.Write();
+                            if (ret != 0)
+                            {
+                                MessageBox.Show(this, "载入失败!\n", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+                            }
 
 
                             //从机参数
@@ -2891,6 +2903,10 @@ namespace MelroVo
                             }
                             ret = MODBUSRESULT.NO_START;
                             ret = frmLogin.objMCU.SlaveReg.Write();
+                            if (ret != 0)
+                            {
+                                MessageBox.Show(this, "载入失败!\n", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+                            }
 
                             ik = ik + 320;
 
@@ -2900,6 +2916,10 @@ namespace MelroVo
                             frmLogin.objMCU.UserParaments.CloudConfToken = csvData[ik][3];
                             ret = MODBUSRESULT.NO_START;
                             ret = frmLogin.objMCU.UserParaments.WriteCloudConf();
+                            if (ret != 0)
+                            {
+                                MessageBox.Show(this, "载入失败!\n", "注意", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+                            }
 
 
 
@@ -2919,6 +2939,10 @@ namespace MelroVo
                 MessageBox.Show(this, "载入配置信息失败，请检查设备连接是否正常！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 senderMenu.Enabled = true;
                 return;
+            }
+            finally
+            {
+                senderMenu.Enabled = true;
             }
         }
 
