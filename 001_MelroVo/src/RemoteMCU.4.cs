@@ -350,6 +350,7 @@ namespace MelroVo
             {
 
                 string Data = "";//Read data
+                string Data3 = "";//Read data of DOUT3/DOUT4
                 MODBUSRESULT result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_Status_address, 24, out Data);
                 if (result == MODBUSRESULT.OK)
                 {
@@ -410,7 +411,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_CLOSE_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -420,7 +423,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16)).ToString();
+                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16)).ToString();
                             }
                             this._DOUT_CLOSE_DIS_NAME[i] = strDONAME;
                         }
@@ -438,7 +441,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_OPEN_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -448,7 +453,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16)).ToString();
+                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16)).ToString();
                             }
                             this._DOUT_OPEN_DIS_NAME[i] = strDONAME;
                         }
@@ -468,6 +473,7 @@ namespace MelroVo
             public MODBUSRESULT Export_Read()
             {
                 string Data = "";//Read data
+                string Data3 = "";//Read data of DOUT3/DOUT4
                 MODBUSRESULT result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_Status_address, 24, out Data);
                 if (result == MODBUSRESULT.OK)
                 {
@@ -525,7 +531,9 @@ namespace MelroVo
                     return result;
                 }
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_CLOSE_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -535,7 +543,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16).ToString("X4");
+                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16).ToString("X4");
                             }
                             this._DOUT_CLOSE_DIS_NAME_UINT16[i] = strDONAME;
                         }
@@ -553,7 +561,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_OPEN_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -563,7 +573,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16).ToString("X4");
+                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16).ToString("X4");
                             }
                             this._DOUT_OPEN_DIS_NAME_UINT16[i] = strDONAME;
                         }
