@@ -74,6 +74,7 @@ namespace MelroVo
 
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 string CustomData = "";
                 for (int i = 0; i < 8; i++)
                 {
@@ -84,7 +85,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinRecovery[i]);
                         AinRec_Size = Btemp.Length;
-                        if (AinRec_Size > 256) AinRec_Size = 256;
+                        if (AinRec_Size > 128) AinRec_Size = 128;
                         for (int j = 0; j < AinRec_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -97,7 +98,8 @@ namespace MelroVo
                     string StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 0) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                     CustomData = "";
                     int AinLw_Size = 0;
                     if (!string.IsNullOrEmpty(_AinLow[i]))
@@ -105,7 +107,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinLow[i]);
                         AinLw_Size = Btemp.Length;
-                        if (AinLw_Size > 256) AinLw_Size = 256;
+                        if (AinLw_Size > 128) AinLw_Size = 128;
                         for (int j = 0; j < AinLw_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -118,7 +120,8 @@ namespace MelroVo
                     StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 1) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                     CustomData = "";
                     int AinHi_Size = 0;
                     if (!string.IsNullOrEmpty(_AinHigh[i]))
@@ -126,7 +129,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinHigh[i]);
                         AinHi_Size = Btemp.Length;
-                        if (AinHi_Size > 256) AinHi_Size = 256;
+                        if (AinHi_Size > 128) AinHi_Size = 128;
                         for (int j = 0; j < AinHi_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -139,7 +142,8 @@ namespace MelroVo
                     StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 2) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                 }
                 CustomData = "";
                 UInt32 usdata;
