@@ -41,6 +41,14 @@ namespace MelroVo.Tests
                 Assert.IsType<IDD_TEL_COF>(tabs.TabPages[1].Controls[0]);
                 Assert.IsType<IDD_DOUT_COF>(tabs.TabPages[2].Controls[0]);
                 Assert.Same(tabs.TabPages[1], tabs.SelectedTab);
+
+                // The close box closes the selected tab; with none left, a click on the strip does nothing.
+                for (int n = 3; n >= 0; n--)
+                {
+                    System.Drawing.Rectangle r = n > 0 ? tabs.GetTabRect(tabs.SelectedIndex) : new System.Drawing.Rectangle(0, 0, 30, 20);
+                    Ui.Call(main, "tabControl1_MouseDown", tabs, new MouseEventArgs(MouseButtons.Left, 1, r.Right - 10, r.Y + 8, 0));
+                    Assert.Equal(Math.Max(n - 1, 0), tabs.TabPages.Count);
+                }
             }
         }
 
@@ -56,11 +64,10 @@ namespace MelroVo.Tests
             }
         }
 
-        // The registers a load must leave equal: all but the save flags (0x4F, 0x1D7), the history, and the
-        // last relay display-name registers (0x48F, 0x50F), which DOUT_COF reads one short of (127 of 128).
+        // The registers a load must leave equal: all but the save flags (0x4F, 0x1D7) and the history.
         static int[] Settings(Rtu rtu)
         {
-            int[] skip = { 0x4F, 0x1D7, 0x48F, 0x50F };
+            int[] skip = { 0x4F, 0x1D7 };
             return Enumerable.Range(0, 0x800).Where(a => !skip.Contains(a) && !(a >= 0x232 && a <= 0x2B3)).Select(a => (int)rtu.Device.Holding[a]).ToArray();
         }
 

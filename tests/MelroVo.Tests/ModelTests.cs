@@ -39,6 +39,23 @@ namespace MelroVo.Tests
             }
         }
 
+        // A text longer than its 128-byte slot (as a config file may hold) is cut there: DI7's Change SMS,
+        // the last DIN text, leaves the counter text behind it as it was.
+        [Fact]
+        public void LongTextKeepsToItsSlot()
+        {
+            using (new Rtu())
+            {
+                string text = new string('A', 70);
+                Mcu.DINTRIGGER.DinInterval1 = "DI0 interval";
+                Mcu.DINTRIGGER.DinChange[7] = text;
+                Assert.Equal(MODBUSRESULT.OK, Mcu.DINTRIGGER.Write());
+                Assert.Equal(MODBUSRESULT.OK, Mcu.DINTRIGGER.Read());
+                Assert.Equal(text.Substring(0, 64), Mcu.DINTRIGGER.DinChange[7]);
+                Assert.Equal("DI0 interval", Mcu.DINTRIGGER.DinInterval1);
+            }
+        }
+
         [Fact]
         public void GprsSettingsComeBackWhereTheyWereWritten()
         {

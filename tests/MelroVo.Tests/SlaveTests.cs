@@ -160,6 +160,8 @@ namespace MelroVo.Tests
             Assert.Equal(20138, si.GetMapAddress(si.GetRegSeq(3), 3, 2));
             Assert.Equal(9, si.GetDATATYPE("32位无符号整型_ABCD"));
             Assert.Equal(1, si.GetInputType("常闭"));
+            library lib = library.Instance();
+            Assert.Equal(127, lib.ReadRegSeq(lib.WriteRegSeq(127)));   // the last coil keeps its map address on the device
         }
 
         [Fact]
@@ -183,6 +185,54 @@ namespace MelroVo.Tests
                 Assert.Equal("0 -5 ", w.Items[0].SubItems[1].Text + " " + w.Items[1].SubItems[1].Text + " " + w.Items[2].SubItems[1].Text);
                 Assert.Contains("读取数据成功(Read succeeded)...", Ui.Notices());
             }
+        }
+
+        // Periodic reading reads the blocks that Read does: the upper 16-bit block and the second 32-bit block too.
+        [Fact]
+        public void PeriodicReadingReadsEveryBlock()
+        {
+            using (Rtu rtu = new Rtu())
+            using (IDD_REGISTER page = new IDD_REGISTER())
+            {
+                C.Clear();
+                C.ArrSlave[0] = new SlaveInfo { TarId = 1, FunCode = 3, no = 1, len = 1, RegSeq = 20100, DevID = 0 };
+                C.ArrSlave[1] = new SlaveInfo { TarId = 1, FunCode = 3, no = 2, len = 1, RegSeq = 20200, DevID = 1, SrcType = 2 };
+                C.UpdateReadFlag();
+                rtu.Device.Holding[20100] = 0xFFF6;   // -10
+                rtu.Device.Holding[20201] = 7;
+                page.Show();
+                Assert.Empty(Ui.Run(() => Ui.Call(page, "timer1_Tick", page, EventArgs.Empty)));
+                Assert.Equal("-10", Ui.Find<ListView>(page, "lv16Byte").Items[100].SubItems[1].Text);
+                Assert.Equal("7", Ui.Find<ListView>(page, "lv32Byte").Items[36].SubItems[1].Text);
+            }
+        }
+
+        // A text in a number cell is refused before any row is stored: the editor stays open, the rows as they were.
+        [Fact]
+        public void EditorsRefuseATextInANumberCell()
+        {
+            frmLogin.name = "S275-RTU";
+            C.Clear();
+            C.ArrSlave[1] = new SlaveInfo { TarId = 1, FunCode = 3, no = 2, len = 2, RegSeq = 20000, DevID = 1, SrcType = 1 };
+            C.ArrSlave[2] = new SlaveInfo { TarId = 1, FunCode = 1, no = 2, len = 2, RegSeq = 64, DevID = 2 };
+            for (int k = 0; k < 2; k++)
+            {
+                C.ArrReg[C.LenBool + k].DevID = 1;
+                C.ArrReg[C.LenBool + k].RegAddr = (ushort)(20000 + k);
+                C.ArrReg[k].DevID = 2;
+                C.ArrReg[k].RegAddr = (ushort)(64 + k);
+            }
+            foreach (Form editor in new Form[] { new IDD_EDITOR_INTEGER(1), new IDD_EDITOR_BOOLEAN(2) })
+                using (editor)
+                {
+                    editor.Show();
+                    DataGridView dg = Ui.Find<DataGridView>(editor, "Dg");
+                    for (int i = 0; i < 40 && dg.RowCount < 2; i++) Application.DoEvents();
+                    dg[editor is IDD_EDITOR_INTEGER ? 7 : 5, 1].Value = "abc";   // low limit / confirmation time
+                    Assert.Single(Ui.Run(() => Ui.Click(editor, "btn_Ok")));
+                    Assert.True(editor.Visible);
+                    Assert.Equal(0, C.ArrReg[editor is IDD_EDITOR_INTEGER ? C.LenBool : 0].name[0]);
+                }
         }
     }
 }
