@@ -74,6 +74,7 @@ namespace MelroVo
 
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 string CustomData = "";
                 for (int i = 0; i < 8; i++)
                 {
@@ -84,7 +85,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinRecovery[i]);
                         AinRec_Size = Btemp.Length;
-                        if (AinRec_Size > 256) AinRec_Size = 256;
+                        if (AinRec_Size > 128) AinRec_Size = 128;
                         for (int j = 0; j < AinRec_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -97,7 +98,8 @@ namespace MelroVo
                     string StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 0) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                     CustomData = "";
                     int AinLw_Size = 0;
                     if (!string.IsNullOrEmpty(_AinLow[i]))
@@ -105,7 +107,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinLow[i]);
                         AinLw_Size = Btemp.Length;
-                        if (AinLw_Size > 256) AinLw_Size = 256;
+                        if (AinLw_Size > 128) AinLw_Size = 128;
                         for (int j = 0; j < AinLw_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -118,7 +120,8 @@ namespace MelroVo
                     StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 1) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                     CustomData = "";
                     int AinHi_Size = 0;
                     if (!string.IsNullOrEmpty(_AinHigh[i]))
@@ -126,7 +129,7 @@ namespace MelroVo
                         byte[] Btemp;
                         Btemp = System.Text.Encoding.Unicode.GetBytes(this._AinHigh[i]);
                         AinHi_Size = Btemp.Length;
-                        if (AinHi_Size > 256) AinHi_Size = 256;
+                        if (AinHi_Size > 128) AinHi_Size = 128;
                         for (int j = 0; j < AinHi_Size; j++)
                         {
                             CustomData += Btemp[j].ToString("X2");
@@ -139,7 +142,8 @@ namespace MelroVo
                     StartReg = LoadCustom(0x8200, (ushort)(0x8C00 + (i * 3 + 2) * 0x80), 128);
 
                     CustomData = CustomData.Insert(0, StartReg);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, CustomData);
+                    if (fResult != MODBUSRESULT.OK) return fResult;
                 }
                 CustomData = "";
                 UInt32 usdata;
@@ -350,6 +354,7 @@ namespace MelroVo
             {
 
                 string Data = "";//Read data
+                string Data3 = "";//Read data of DOUT3/DOUT4
                 MODBUSRESULT result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_Status_address, 24, out Data);
                 if (result == MODBUSRESULT.OK)
                 {
@@ -410,7 +415,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_CLOSE_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -420,7 +427,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16)).ToString();
+                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16)).ToString();
                             }
                             this._DOUT_CLOSE_DIS_NAME[i] = strDONAME;
                         }
@@ -438,7 +445,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_OPEN_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -448,7 +457,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16)).ToString();
+                                strDONAME += ((char)Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16)).ToString();
                             }
                             this._DOUT_OPEN_DIS_NAME[i] = strDONAME;
                         }
@@ -468,6 +477,7 @@ namespace MelroVo
             public MODBUSRESULT Export_Read()
             {
                 string Data = "";//Read data
+                string Data3 = "";//Read data of DOUT3/DOUT4
                 MODBUSRESULT result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_Status_address, 24, out Data);
                 if (result == MODBUSRESULT.OK)
                 {
@@ -525,7 +535,9 @@ namespace MelroVo
                     return result;
                 }
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_CLOSE_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_CLOSE_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -535,7 +547,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16).ToString("X4");
+                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16).ToString("X4");
                             }
                             this._DOUT_CLOSE_DIS_NAME_UINT16[i] = strDONAME;
                         }
@@ -553,7 +565,9 @@ namespace MelroVo
                 }
 
                 Data = "";//Read data
-                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 127, out Data);
+                result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT1_OPEN_DIS_address, 64, out Data);
+                if (result == MODBUSRESULT.OK)
+                    result = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DOUT3_OPEN_DIS_address, 64, out Data3);
                 if (result == MODBUSRESULT.OK)
                 {
                     try
@@ -563,7 +577,7 @@ namespace MelroVo
                             string strDONAME = "";
                             for (int j = 0; j < 32; j++)
                             {
-                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(Data, i * 32 + j, 1), 16).ToString("X4");
+                                strDONAME += Convert.ToUInt16(Modbus.GetRegValue(i < 2 ? Data : Data3, i % 2 * 32 + j, 1), 16).ToString("X4");
                             }
                             this._DOUT_OPEN_DIS_NAME_UINT16[i] = strDONAME;
                         }
