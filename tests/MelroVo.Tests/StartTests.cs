@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MelroVo.Tests
 {
-    // The start (frmLogin) and two pages of issue 4 (IDD_CALLCTRL, IDD_ASSOCIATE).
+    // The start (frmLogin) and two pages: Access Control (IDD_CALLCTRL) and Logic Trigger (IDD_ASSOCIATE).
     public class StartTests
     {
         // Fills the login as a user does and clicks OK; returns the messages shown.
