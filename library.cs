@@ -23,28 +23,28 @@ namespace MelroVo
 
         public ArrayList GetArrayStrings(string Src, int len = 256)
         {
-            int num = 0;
-            string text = "";
+            int count = 0;
+            string chunk = "";
             ArrayList arrayList = new ArrayList();
             for (int i = 0; i <= Src.Length; i++)
             {
                 if (i == Src.Length)
                 {
-                    for (int j = num; j < len; j++)
+                    for (int j = count; j < len; j++)
                     {
-                        text += "0";
+                        chunk += "0";
                     }
-                    arrayList.Add(text);
+                    arrayList.Add(chunk);
                     break;
                 }
-                if (num == len)
+                if (count == len)
                 {
-                    num = 0;
-                    arrayList.Add(text);
-                    text = "";
+                    count = 0;
+                    arrayList.Add(chunk);
+                    chunk = "";
                 }
-                text += Src[i].ToString();
-                num++;
+                chunk += Src[i].ToString();
+                count++;
             }
             return arrayList;
         }
@@ -54,79 +54,79 @@ namespace MelroVo
         }
         public byte[] ArrayCombine(byte[] a, byte[] b)
         {
-            byte[] array = new byte[a.Length + b.Length];
-            int num = 0;
+            byte[] combined = new byte[a.Length + b.Length];
+            int index = 0;
             if (a.Length >= 1)
             {
-                byte[] array2 = a;
-                foreach (byte b2 in array2)
+                byte[] source = a;
+                foreach (byte value in source)
                 {
-                    array[num] = b2;
-                    num++;
+                    combined[index] = value;
+                    index++;
                 }
             }
             if (b.Length >= 1)
             {
-                byte[] array3 = b;
-                foreach (byte b3 in array3)
+                byte[] source = b;
+                foreach (byte value in source)
                 {
-                    array[num] = b3;
-                    num++;
+                    combined[index] = value;
+                    index++;
                 }
             }
-            return array;
+            return combined;
         }
         public byte[] Append(string src, int newlen = 64)
         {
-            byte[] array = StrToHexByte(src);
-            if (array.Length < newlen)
+            byte[] bytes = StrToHexByte(src);
+            if (bytes.Length < newlen)
             {
-                int num = newlen - src.Length;
-                byte[] array2 = new byte[num];
-                for (int i = 0; i < array2.Length; i++)
+                int count = newlen - src.Length;
+                byte[] padding = new byte[count];
+                for (int i = 0; i < padding.Length; i++)
                 {
-                    array2[i] = 0;
+                    padding[i] = 0;
                 }
-                return ArrayCombine(array, array2);
+                return ArrayCombine(bytes, padding);
             }
             return StrToHexByte(src);
         }
         public byte[] ByteArrayFill(byte[] by, int multiple = 256)
         {
-            byte[] array;
+            byte[] padding;
             if (by.Length < multiple)
             {
-                array = new byte[multiple - by.Length];
-                return ArrayCombine(by, array);
+                padding = new byte[multiple - by.Length];
+                return ArrayCombine(by, padding);
             }
-            int num = by.Length % multiple;
-            if (num == 0)
+            int remainder = by.Length % multiple;
+            if (remainder == 0)
             {
                 return by;
             }
-            array = new byte[multiple - num];
-            return ArrayCombine(by, array);
+            padding = new byte[multiple - remainder];
+            return ArrayCombine(by, padding);
         }
         public byte[] StructToBytes(object structObj)
         {
-            int num = Marshal.SizeOf(structObj);
-            byte[] array = new byte[num];
-            IntPtr intPtr = Marshal.AllocHGlobal(num);
+            int size = Marshal.SizeOf(structObj);
+            byte[] bytes = new byte[size];
+            IntPtr intPtr = Marshal.AllocHGlobal(size);
             Marshal.StructureToPtr(structObj, intPtr, fDeleteOld: false);
-            Marshal.Copy(intPtr, array, 0, num);
+            Marshal.Copy(intPtr, bytes, 0, size);
             Marshal.FreeHGlobal(intPtr);
-            return array;
+            return bytes;
         }
 
         public object ByteToStruct(byte[] bytes, Type type)
         {
-            int num = Marshal.SizeOf(type);
-            if (num > bytes.Length)
+            int size = Marshal.SizeOf(type);
+            if (size > bytes.Length)
             {
                 return null;
             }
-            IntPtr intPtr = Marshal.AllocHGlobal(num);
-            Marshal.Copy(bytes, 0, intPtr, num);
+            IntPtr intPtr = Marshal.AllocHGlobal(size);
+            Marshal.Copy(bytes, 0, intPtr, size);
             object result = Marshal.PtrToStructure(intPtr, type);
             Marshal.FreeHGlobal(intPtr);
             return result;
@@ -137,31 +137,31 @@ namespace MelroVo
             {
                 throw new Exception("Parameter\"data\"length error");
             }
-            byte[] array = new byte[data.Length / 2];
+            byte[] bytes = new byte[data.Length / 2];
             for (int i = 0; i < data.Length / 2; i++)
             {
-                array[i] = Convert.ToByte(data.Substring(i * 2, 2), 16);
+                bytes[i] = Convert.ToByte(data.Substring(i * 2, 2), 16);
             }
-            return array;
+            return bytes;
         }
         public string ByteArrayToCRC16(byte[] tmp)
         {
-            ushort num = ushort.MaxValue;
+            ushort crc = ushort.MaxValue;
             for (int i = 0; i < tmp.Length; i++)
             {
-                num ^= tmp[i];
+                crc ^= tmp[i];
                 for (int j = 0; j < 8; j++)
                 {
-                    ushort num2 = (ushort)(num & 1);
-                    num >>= 1;
-                    if (num2 == 1)
+                    ushort bit = (ushort)(crc & 1);
+                    crc >>= 1;
+                    if (bit == 1)
                     {
-                        num ^= 40961;
+                        crc ^= 40961;
                     }
                 }
             }
-            string text = num.ToString("X4");
-            return text.Substring(2, 2) + text.Substring(0, 2);
+            string hex = crc.ToString("X4");
+            return hex.Substring(2, 2) + hex.Substring(0, 2);
         }
         public string StrToCRC16(string data)
         {
@@ -169,33 +169,33 @@ namespace MelroVo
             {
                 throw new Exception("Parameter\"data\"length error");
             }
-            byte[] array = IntStrToHexByte(data);
-            ushort num = ushort.MaxValue;
-            for (int i = 0; i < array.Length; i++)
+            byte[] bytes = IntStrToHexByte(data);
+            ushort crc = ushort.MaxValue;
+            for (int i = 0; i < bytes.Length; i++)
             {
-                num ^= array[i];
+                crc ^= bytes[i];
                 for (int j = 0; j < 8; j++)
                 {
-                    ushort num2 = (ushort)(num & 1);
-                    num >>= 1;
-                    if (num2 == 1)
+                    ushort bit = (ushort)(crc & 1);
+                    crc >>= 1;
+                    if (bit == 1)
                     {
-                        num ^= 40961;
+                        crc ^= 40961;
                     }
                 }
             }
-            string text = num.ToString("X4");
-            return text.Substring(2, 2) + text.Substring(0, 2);
+            string hex = crc.ToString("X4");
+            return hex.Substring(2, 2) + hex.Substring(0, 2);
         }
         public bool CheckCrc16(byte[] crcData)
         {
             if (crcData.Length >= 8)
             {
-                int num = crcData.Length - 2;
-                byte[] array = new byte[num];
-                Array.Copy(crcData, array, num);
-                byte[] array2 = IntStrToHexByte(ByteArrayToCRC16(array));
-                if (array2[0] == crcData[crcData.Length - 2] && array2[1] == crcData[crcData.Length - 1])
+                int length = crcData.Length - 2;
+                byte[] payload = new byte[length];
+                Array.Copy(crcData, payload, length);
+                byte[] crc = IntStrToHexByte(ByteArrayToCRC16(payload));
+                if (crc[0] == crcData[crcData.Length - 2] && crc[1] == crcData[crcData.Length - 1])
                 {
                     return true;
                 }
@@ -205,34 +205,34 @@ namespace MelroVo
         }
         public byte[] WriteMultiRegisterEx(int StartAddr, byte[] data)
         {
-            ushort num = 1;
-            byte b = 0x10;
+            ushort slave = 1;
+            byte function = 0x10;
             StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(num.ToString("X2"));
-            stringBuilder.Append(b.ToString("X2"));
+            stringBuilder.Append(slave.ToString("X2"));
+            stringBuilder.Append(function.ToString("X2"));
             stringBuilder.Append(StartAddr.ToString("X4"));
-            int num2 = data.Length / 2;
-            stringBuilder.Append(num2.ToString("X4"));
-            int num3 = num2 * 2;
-            stringBuilder.Append(num3.ToString("X2"));
-            byte[] array = IntStrToHexByte(stringBuilder.ToString());
-            byte[] a = ArrayCombine(array, data);
-            string text = ByteArrayToCRC16(a);
-            return ArrayCombine(a, IntStrToHexByte(text));
+            int quantity = data.Length / 2;
+            stringBuilder.Append(quantity.ToString("X4"));
+            int byteCount = quantity * 2;
+            stringBuilder.Append(byteCount.ToString("X2"));
+            byte[] header = IntStrToHexByte(stringBuilder.ToString());
+            byte[] frame = ArrayCombine(header, data);
+            string crc = ByteArrayToCRC16(frame);
+            return ArrayCombine(frame, IntStrToHexByte(crc));
         }
         public byte[] ReadMultiRegisterEx(int StartAddr, int RegCount)
         {
-            ushort num = 1;
-            byte b = 3;
+            ushort slave = 1;
+            byte function = 3;
             StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(num.ToString("X2"));
-            stringBuilder.Append(b.ToString("X2"));
+            stringBuilder.Append(slave.ToString("X2"));
+            stringBuilder.Append(function.ToString("X2"));
             stringBuilder.Append(StartAddr.ToString("X4"));
-            int num2 = RegCount / 2;
-            stringBuilder.Append(num2.ToString("X4"));
-            byte[] array = IntStrToHexByte(stringBuilder.ToString());
-            string text = ByteArrayToCRC16(array);
-            return ArrayCombine(array, IntStrToHexByte(text));
+            int quantity = RegCount / 2;
+            stringBuilder.Append(quantity.ToString("X4"));
+            byte[] frame = IntStrToHexByte(stringBuilder.ToString());
+            string crc = ByteArrayToCRC16(frame);
+            return ArrayCombine(frame, IntStrToHexByte(crc));
         }
         public byte[] FlashProtocol(int Cmd, int Address, int Len)
         {
@@ -277,22 +277,22 @@ namespace MelroVo
         }
         public string GetDataTypeByRegSeq(int RegSeq)
         {
-            int num = 0;
+            int offset = 0;
             Cache cache = Cache.Instance("S275-RTU");
             string result = "";
             if (RegSeq >= cache.MinBool && RegSeq <= cache.MaxBool)
             {
                 result = cache.CONST_SelectDataType[0];
             }
-            if (RegSeq + num >= cache.MinWord && RegSeq + num <= cache.MaxWord)
+            if (RegSeq + offset >= cache.MinWord && RegSeq + offset <= cache.MaxWord)
             {
                 result = cache.CONST_SelectDataType[1];
             }
-            if (RegSeq + num >= cache.MinInt && RegSeq + num <= cache.MaxInt)
+            if (RegSeq + offset >= cache.MinInt && RegSeq + offset <= cache.MaxInt)
             {
                 result = cache.CONST_SelectDataType[2];
             }
-            if (RegSeq + num >= cache.MinDouble && RegSeq + num <= cache.MaxDouble)
+            if (RegSeq + offset >= cache.MinDouble && RegSeq + offset <= cache.MaxDouble)
             {
                 result = cache.CONST_SelectDataType[3];
             }
@@ -333,16 +333,16 @@ namespace MelroVo
             {
                 return "00000000";
             }
-            string text = Convert.ToString(i, 2);
-            string text2 = string.Empty;
-            if (text.Length != len)
+            string bits = Convert.ToString(i, 2);
+            string padding = string.Empty;
+            if (bits.Length != len)
             {
-                for (int j = 1; j <= len - text.Length; j++)
+                for (int j = 1; j <= len - bits.Length; j++)
                 {
-                    text2 += "0";
+                    padding += "0";
                 }
             }
-            return text2 + text;
+            return padding + bits;
         }
 
         public int BinToInt(string bin)
@@ -373,15 +373,15 @@ namespace MelroVo
         }
         public byte[] StringToByteArray(string str, int len)
         {
-            byte[] array = new byte[Math.Max(len, 0)];
+            byte[] buffer = new byte[Math.Max(len, 0)];
             byte[] bytes = Encoding.Default.GetBytes(str);
             if (bytes.Length > len)
             {
                 for (int i = 0; i <= len - 1; i++)
                 {
-                    array[i] = bytes[i];
+                    buffer[i] = bytes[i];
                 }
-                return array;
+                return buffer;
             }
             return SizeofArray(bytes, len);
         }
@@ -410,13 +410,13 @@ namespace MelroVo
 
         public string ArrayStringToString(string[] arr)
         {
-            string text = "";
-            string[] array = arr;
-            foreach (string text2 in array)
+            string joined = "";
+            string[] items = arr;
+            foreach (string item in items)
             {
-                text += text2;
+                joined += item;
             }
-            return text;
+            return joined;
         }
 
         public string[] StringToArrayString(string str, int sub = 2)
@@ -426,38 +426,38 @@ namespace MelroVo
                 throw new Exception("Data length error");
             }
             List<string> list = new List<string>();
-            int num = 0;
+            int index = 0;
             while (true)
             {
-                if (num <= str.Length - 1)
+                if (index <= str.Length - 1)
                 {
-                    if ((num + 1) % sub != 0)
+                    if ((index + 1) % sub != 0)
                     {
-                        num++;
+                        index++;
                         continue;
                     }
-                    string text = string.Empty;
-                    int num2 = num - sub + 1;
+                    string part = string.Empty;
+                    int charIndex = index - sub + 1;
                     while (true)
                     {
-                        if (num2 <= num)
+                        if (charIndex <= index)
                         {
-                            text += str[num2].ToString();
-                            num2++;
+                            part += str[charIndex].ToString();
+                            charIndex++;
                             continue;
                         }
-                        list.Add(text);
+                        list.Add(part);
                         break;
                     }
-                    num++;
+                    index++;
                     continue;
                 }
-                string[] array = new string[list.Count];
+                string[] parts = new string[list.Count];
                 for (int i = 0; i <= list.Count - 1; i++)
                 {
-                    array[i] = list[i].ToString();
+                    parts[i] = list[i].ToString();
                 }
-                return array;
+                return parts;
             }
         }
 
@@ -485,24 +485,24 @@ namespace MelroVo
         }
         private byte[] SizeofArray(byte[] by, int len = 8)
         {
-            byte[] array = null;
+            byte[] extra = null;
             if (by.Length == len)
             {
                 return by;
             }
             if (by.Length < len)
             {
-                array = new byte[len - by.Length];
+                extra = new byte[len - by.Length];
             }
             if (by.Length > len)
             {
-                array = new byte[len];
+                extra = new byte[len];
                 for (int i = 0; i <= len - 1; i++)
                 {
-                    array[i] = by[i];
+                    extra[i] = by[i];
                 }
             }
-            return ArrayCombine(by, array);
+            return ArrayCombine(by, extra);
         }
         public byte[] DoubleToByteArray(double d)
         {
@@ -592,40 +592,40 @@ namespace MelroVo
 
         public byte[] FitArray(byte[] by)
         {
-            byte[] array = new byte[by.Length];
-            for (int i = 0; i <= array.Length - 1; i++)
+            byte[] copy = new byte[by.Length];
+            for (int i = 0; i <= copy.Length - 1; i++)
             {
-                array[i] = by[i];
+                copy[i] = by[i];
             }
-            return array;
+            return copy;
         }
         public static string toHexString(int data, int length)
         {
-            string text = "";
+            string hex = "";
             if (data > 0)
             {
-                text = Convert.ToString(data, 16).ToUpper();
+                hex = Convert.ToString(data, 16).ToUpper();
             }
-            if (text.Length < length)
+            if (hex.Length < length)
             {
                 StringBuilder stringBuilder = new StringBuilder(0);
                 stringBuilder.Length = 0;
-                stringBuilder.Append(text);
+                stringBuilder.Append(hex);
                 while (stringBuilder.Length < length)
                 {
                     stringBuilder.Insert(0, "0");
                 }
-                text = stringBuilder.ToString();
+                hex = stringBuilder.ToString();
             }
-            return text;
+            return hex;
         }
         public static string FloatToIntString(float data)
         {
-            byte[] array = BitConverter.GetBytes(data);
+            byte[] bytes = BitConverter.GetBytes(data);
             StringBuilder stringBuilder = new StringBuilder(0);
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < bytes.Length; i++)
             {
-                stringBuilder.Insert(0, toHexString(array[i] & 0xFF, 2));
+                stringBuilder.Insert(0, toHexString(bytes[i] & 0xFF, 2));
             }
             return stringBuilder.ToString();
         }
@@ -635,21 +635,21 @@ namespace MelroVo
             {
                 return 0f;
             }
-            byte[] array = new byte[4];
+            byte[] bytes = new byte[4];
             for (int i = 0; i < 4; i++)
             {
-                array[i] = Convert.ToByte(data.Substring((3 - i) * 2, 2), 16);
+                bytes[i] = Convert.ToByte(data.Substring((3 - i) * 2, 2), 16);
             }
-            return BitConverter.ToSingle(array, 0);
+            return BitConverter.ToSingle(bytes, 0);
         }
         public byte[] FillChar(byte[] src, byte fill = 0)
         {
-            byte[] array = new byte[src.Length];
+            byte[] filled = new byte[src.Length];
             for (int i = 0; i <= src.Length - 1; i++)
             {
-                array[i] = fill;
+                filled[i] = fill;
             }
-            return array;
+            return filled;
         }
 
         public static float ByteToFloat(byte[] bResponse)
@@ -658,18 +658,18 @@ namespace MelroVo
             {
                 return 0f;
             }
-            byte[] array = new byte[4];
-            array[0] = bResponse[1];
-            array[1] = bResponse[0];
-            array[2] = bResponse[3];
-            array[3] = bResponse[2];
-            return BitConverter.ToSingle(array, 0);
+            byte[] bytes = new byte[4];
+            bytes[0] = bResponse[1];
+            bytes[1] = bResponse[0];
+            bytes[2] = bResponse[3];
+            bytes[3] = bResponse[2];
+            return BitConverter.ToSingle(bytes, 0);
         }
         public unsafe static float BytetoFloatByPoint(byte[] bResponse)
         {
             float result = 0f;
-            uint num = bResponse[0] * 256u + bResponse[1] + 65536u * (bResponse[2] * 256u + bResponse[3]);
-            float* ptr = (float*)(&num);
+            uint raw = bResponse[0] * 256u + bResponse[1] + 65536u * (bResponse[2] * 256u + bResponse[3]);
+            float* ptr = (float*)(&raw);
             result = *ptr;
             return result;
         }
