@@ -18,50 +18,50 @@ namespace MelroVo
                 MODBUSRESULT result = objMB.ReadMultiRegister(Addr.ToString("X2"), 3, History_SEND_OK_address, 100, out modbus_loopRegValue);
                 if (result == MODBUSRESULT.OK)
                 {
-                    ushort num6;
+                    ushort channel;
                     try
                     {
-                        string str = "";
+                        string line = "";
                         this._AlarmType = Convert.ToUInt16((ushort) (Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 0, 1), 0x10) >> 8));
                         DateTime now = DateTime.Now;
-                        int num2 = 0;
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 1, 1), 0x10);
-                        if ((num2 > 0x834) || (num2 < 0x76c))
+                        int field = 0;
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 1, 1), 0x10);
+                        if ((field > 0x834) || (field < 0x76c))
                         {
-                            num2 = 0x76c;
+                            field = 0x76c;
                         }
-                        now = now.AddYears(num2 - now.Year);
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 2, 1), 0x10);
-                        if ((num2 > 12) || (num2 == 0))
+                        now = now.AddYears(field - now.Year);
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 2, 1), 0x10);
+                        if ((field > 12) || (field == 0))
                         {
-                            num2 = 1;
+                            field = 1;
                         }
-                        now = now.AddMonths(num2 - now.Month);
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 3, 1), 0x10);
-                        if ((num2 > 0x1f) || (num2 == 0))
+                        now = now.AddMonths(field - now.Month);
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 3, 1), 0x10);
+                        if ((field > 0x1f) || (field == 0))
                         {
-                            num2 = 1;
+                            field = 1;
                         }
-                        now = now.AddDays((double) (num2 - now.Day));
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 4, 1), 0x10);
-                        now = now.AddHours((double) (num2 - now.Hour));
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 5, 1), 0x10);
-                        now = now.AddMinutes((double) (num2 - now.Minute));
-                        num2 = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 6, 1), 0x10);
-                        now = now.AddSeconds((double) (num2 - now.Second));
+                        now = now.AddDays((double) (field - now.Day));
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 4, 1), 0x10);
+                        now = now.AddHours((double) (field - now.Hour));
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 5, 1), 0x10);
+                        now = now.AddMinutes((double) (field - now.Minute));
+                        field = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 6, 1), 0x10);
+                        now = now.AddSeconds((double) (field - now.Second));
                         this._AlarmTime = now;
-                        str = this._AlarmTime.ToString() + ",";
+                        line = this._AlarmTime.ToString() + ",";
                         if (this._AlarmType == 1)
                         {
-                            str = str + " 报警记录; ";
+                            line = line + " 报警记录; ";
                         }
                         else if (this._AlarmType == 2)
                         {
-                            str = str + " 操作记录; ";
+                            line = line + " 操作记录; ";
                         }
                         else
                         {
-                            str = str + " 历史记录; ";
+                            line = line + " 历史记录; ";
                         }
                         for (int i = 0; i < 0x5b; i++)
                         {
@@ -72,217 +72,217 @@ namespace MelroVo
                             switch (this._Avalue[0])
                             {
                                 case 0:
-                                    str = str + " DI";
+                                    line = line + " DI";
                                     break;
 
                                 case 1:
-                                    str = str + " AI";
+                                    line = line + " AI";
                                     break;
 
                                 case 2:
-                                    str = str + " DO";
+                                    line = line + " DO";
                                     break;
 
                                 case 3:
-                                    str = str + " 温度";
+                                    line = line + " 温度";
                                     break;
 
                                 case 4:
-                                    str = str + " 湿度";
+                                    line = line + " 湿度";
                                     break;
 
                                 case 5:
-                                    str = str + "";
+                                    line = line + "";
                                     break;
 
                                 case 6:
-                                    str = str + " GPRS";
+                                    line = line + " GPRS";
                                     break;
 
                                 case 7:
-                                    str = str + " 布撤防";
+                                    line = line + " 布撤防";
                                     break;
 
                                 case 8:
-                                    str = str + " 从机";
+                                    line = line + " 从机";
                                     break;
 
                                 default:
-                                    str = str + " 从机";
+                                    line = line + " 从机";
                                     break;
                             }
                             if (this._Avalue[0] == 8)
                             {
-                                string[] strArray2 = new string[] { str, ":", Convert.ToString(Convert.ToDecimal(this._Avalue[3])), ", " };
-                                str = string.Concat(strArray2);
-                                str = str + "寄存器:" + Convert.ToString((this._Avalue[4] << 8) + this._Avalue[5]) + ", ";
-                                int num4 = (this._Avalue[1] << 8) + this._Avalue[2];
-                                str = str + "映射地址:" + Convert.ToString(num4) + ", ";
-                                if (num4 >= 0x4e20)
+                                string[] parts = new string[] { line, ":", Convert.ToString(Convert.ToDecimal(this._Avalue[3])), ", " };
+                                line = string.Concat(parts);
+                                line = line + "寄存器:" + Convert.ToString((this._Avalue[4] << 8) + this._Avalue[5]) + ", ";
+                                int address = (this._Avalue[1] << 8) + this._Avalue[2];
+                                line = line + "映射地址:" + Convert.ToString(address) + ", ";
+                                if (address >= 0x4e20)
                                 {
                                     if (this._Avalue[6] == 1)
                                     {
-                                        str = str + "高限报警";
+                                        line = line + "高限报警";
                                     }
                                     else if (this._Avalue[6] == 2)
                                     {
-                                        str = str + "低限报警";
+                                        line = line + "低限报警";
                                     }
                                     else
                                     {
-                                        str = str + "恢复";
+                                        line = line + "恢复";
                                     }
                                 }
                                 else if (this._Avalue[6] == 1)
                                 {
-                                    str = str + "布尔报警";
+                                    line = line + "布尔报警";
                                 }
                                 else
                                 {
-                                    str = str + "布尔恢复";
+                                    line = line + "布尔恢复";
                                 }
-                                str = str + ",当前值:";
+                                line = line + ",当前值:";
                                 for (int j = 0; j < 20; j++)
                                 {
                                     if (this._Avalue[7 + j] == 0)
                                     {
                                         break;
                                     }
-                                    str = str + Convert.ToChar(this._Avalue[7 + j]).ToString();
+                                    line = line + Convert.ToChar(this._Avalue[7 + j]).ToString();
                                 }
                             }
                             else
                             {
                                 if ((this._Avalue[0] == 1) || (this._Avalue[0] == 2))
                                 {
-                                    string[] strArray3 = new string[] { str, Convert.ToString(Convert.ToDecimal(this._Avalue[1])), ": " };
-                                    str = string.Concat(strArray3);
+                                    string[] parts = new string[] { line, Convert.ToString(Convert.ToDecimal(this._Avalue[1])), ": " };
+                                    line = string.Concat(parts);
                                 }
                                 else if (this._Avalue[0] == 0)
                                 {
-                                    string[] strArray4 = new string[] { str, Convert.ToString(Convert.ToDecimal(this._Avalue[1])), ": " };
-                                    str = string.Concat(strArray4);
+                                    string[] parts = new string[] { line, Convert.ToString(Convert.ToDecimal(this._Avalue[1])), ": " };
+                                    line = string.Concat(parts);
                                 }
                                 else if (this._Avalue[0] == 5)
                                 {
-                                    str = str + "";
+                                    line = line + "";
                                 }
                                 else
                                 {
-                                    str = str + ": ";
+                                    line = line + ": ";
                                 }
                                 if (((this._Avalue[0] == 1) || (this._Avalue[0] == 3)) || (this._Avalue[0] == 4))
                                 {
                                     if ((this._Avalue[2] & 0x8000) == 0x8000)
                                     {
-                                        uint num3 = Convert.ToUInt32((Convert.ToUInt32(this._Avalue[2]) << 0x10) + Convert.ToUInt32(this._Avalue[3]));
-                                        decimal num4 = ~(num3 - 1);
-                                        decimal num5 = num4 / 100M;
-                                        str = str + "报警值=-" + num5.ToString();
+                                        uint raw = Convert.ToUInt32((Convert.ToUInt32(this._Avalue[2]) << 0x10) + Convert.ToUInt32(this._Avalue[3]));
+                                        decimal magnitude = ~(raw - 1);
+                                        decimal value = magnitude / 100M;
+                                        line = line + "报警值=-" + value.ToString();
                                     }
                                     else
                                     {
-                                        decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3])) / 100M;
-                                        str = str + "报警值=" + num5.ToString();
+                                        decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3])) / 100M;
+                                        line = line + "报警值=" + value.ToString();
                                     }
                                 }
                                 else if (this._Avalue[0] == 5)
                                 {
-                                    decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3])) / 100M;
-                                    if (num5 <= 3M)
+                                    decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3])) / 100M;
+                                    if (value <= 3M)
                                     {
-                                        str = str + " 外部电源掉电";
+                                        line = line + " 外部电源掉电";
                                     }
-                                    if (num5 >= 6M)
+                                    if (value >= 6M)
                                     {
-                                        str = str + " 外部电源恢复正常";
+                                        line = line + " 外部电源恢复正常";
                                     }
                                 }
                                 else
                                 {
-                                    decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3]));
-                                    str = str + "报警值=" + num5.ToString();
+                                    decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[2] << 0x10) + this._Avalue[3]));
+                                    line = line + "报警值=" + value.ToString();
                                 }
                             }
                         }
                         else
                         {
-                            for (num6 = 0; num6 < 4; num6 = (ushort) (num6 + 1))
+                            for (channel = 0; channel < 4; channel = (ushort) (channel + 1))
                             {
-                                str = str + " DO" + num6.ToString() + ":" + Convert.ToString(Convert.ToDecimal(this._Avalue[num6]));
+                                line = line + " DO" + channel.ToString() + ":" + Convert.ToString(Convert.ToDecimal(this._Avalue[channel]));
                             }
                             if ((this._Avalue[5] <= 1) && (this._Avalue[4] == 0))
                             {
-                                str = str + " DI0:" + Convert.ToString(Convert.ToDecimal(this._Avalue[5]));
+                                line = line + " DI0:" + Convert.ToString(Convert.ToDecimal(this._Avalue[5]));
                             }
                             else
                             {
-                                decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[4] << 0x10) + this._Avalue[5]));
+                                decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[4] << 0x10) + this._Avalue[5]));
                                 for (int k = 0; k < this._Avalue.Length; k++)
                                 {
                                     Trace.WriteLine(this._Avalue[k]);
                                 }
-                                str = str + " 计数值0=" + num5.ToString();
+                                line = line + " 计数值0=" + value.ToString();
                             }
                             for (int k = 0; k < 3; k++)
                             {
                                 if (this._Avalue[6 + k] == 0xffff)
                                 {
-                                    decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[0x1b + (2 * k)] << 0x10) + this._Avalue[0x1c + (2 * k)]));
-                                    string[] strArray7 = new string[] { str, " 计数值", Convert.ToString((int) (k + 1)), "=", num5.ToString() };
-                                    str = string.Concat(strArray7);
+                                    decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[0x1b + (2 * k)] << 0x10) + this._Avalue[0x1c + (2 * k)]));
+                                    string[] parts = new string[] { line, " 计数值", Convert.ToString((int) (k + 1)), "=", value.ToString() };
+                                    line = string.Concat(parts);
                                 }
                                 else
                                 {
-                                    string[] strArray6 = new string[] { str, " DI", Convert.ToString((int) (k + 1)), ":", Convert.ToString(Convert.ToDecimal(this._Avalue[6 + k])) };
-                                    str = string.Concat(strArray6);
+                                    string[] parts = new string[] { line, " DI", Convert.ToString((int) (k + 1)), ":", Convert.ToString(Convert.ToDecimal(this._Avalue[6 + k])) };
+                                    line = string.Concat(parts);
                                 }
                             }
                             for (int k = 4; k < 8; k++)
                             {
-                                str = str + " DI" + k.ToString() + ":" + Convert.ToString(Convert.ToDecimal(this._Avalue[k + 5]));
+                                line = line + " DI" + k.ToString() + ":" + Convert.ToString(Convert.ToDecimal(this._Avalue[k + 5]));
                             }
                             for (int k = 0; k < 6; k++)
                             {
                                 if ((this._Avalue[(k * 2) + 13] & 0x8000) == 0x8000)
                                 {
-                                    uint num3 = Convert.ToUInt32((Convert.ToUInt32(this._Avalue[(k * 2) + 13]) << 0x10) + Convert.ToUInt32(this._Avalue[(k * 2) + 14]));
-                                    decimal num4 = ~(num3 - 1);
-                                    decimal num5 = num4 / 100M;
-                                    str = str + " AI" + k.ToString() + ":-" + num5.ToString();
+                                    uint raw = Convert.ToUInt32((Convert.ToUInt32(this._Avalue[(k * 2) + 13]) << 0x10) + Convert.ToUInt32(this._Avalue[(k * 2) + 14]));
+                                    decimal magnitude = ~(raw - 1);
+                                    decimal value = magnitude / 100M;
+                                    line = line + " AI" + k.ToString() + ":-" + value.ToString();
                                 }
                                 else
                                 {
-                                    decimal num5 = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[(k * 2) + 13] << 0x10) + this._Avalue[(k * 2) + 14])) / 100M;
-                                    str = str + " AI" + k.ToString() + ":" + num5.ToString();
+                                    decimal value = Convert.ToDecimal(Convert.ToUInt32((this._Avalue[(k * 2) + 13] << 0x10) + this._Avalue[(k * 2) + 14])) / 100M;
+                                    line = line + " AI" + k.ToString() + ":" + value.ToString();
                                 }
                             }
                             if ((this._Avalue[0x19] & 0x8000) == 0x8000)
                             {
-                                uint num3 = Convert.ToUInt32((Convert.ToUInt32(0xffff) << 0x10) + Convert.ToUInt32(this._Avalue[0x19]));
-                                decimal num4 = ~(num3 - 1);
-                                decimal num5 = num4 / 100M;
-                                str = str + " 温度:-" + num5.ToString();
+                                uint raw = Convert.ToUInt32((Convert.ToUInt32(0xffff) << 0x10) + Convert.ToUInt32(this._Avalue[0x19]));
+                                decimal magnitude = ~(raw - 1);
+                                decimal value = magnitude / 100M;
+                                line = line + " 温度:-" + value.ToString();
                             }
                             else
                             {
-                                decimal num5 = Convert.ToDecimal(Convert.ToUInt32(this._Avalue[0x19])) / 100M;
-                                str = str + " 温度:" + num5.ToString();
+                                decimal value = Convert.ToDecimal(Convert.ToUInt32(this._Avalue[0x19])) / 100M;
+                                line = line + " 温度:" + value.ToString();
                             }
                             if ((this._Avalue[0x1a] & 0x8000) == 0x8000)
                             {
-                                uint num3 = Convert.ToUInt32((Convert.ToUInt32(0xffff) << 0x10) + Convert.ToUInt32(this._Avalue[0x1a]));
-                                decimal num4 = ~(num3 - 1);
-                                decimal num5 = num4 / 100M;
-                                str = str + " 湿度:-" + num5.ToString() + " ";
+                                uint raw = Convert.ToUInt32((Convert.ToUInt32(0xffff) << 0x10) + Convert.ToUInt32(this._Avalue[0x1a]));
+                                decimal magnitude = ~(raw - 1);
+                                decimal value = magnitude / 100M;
+                                line = line + " 湿度:-" + value.ToString() + " ";
                             }
                             else
                             {
-                                decimal num5 = Convert.ToDecimal(Convert.ToUInt32(this._Avalue[0x1a])) / 100M;
-                                str = str + " 湿度:" + num5.ToString() + " ";
+                                decimal value = Convert.ToDecimal(Convert.ToUInt32(this._Avalue[0x1a])) / 100M;
+                                line = line + " 湿度:" + value.ToString() + " ";
                             }
                         }
-                        this._RecordStr = str;
+                        this._RecordStr = line;
                         return MODBUSRESULT.OK;
                     }
                     catch
@@ -346,10 +346,10 @@ namespace MelroVo
                 result = objMB.ReadMultiRegister(Addr.ToString("X2"), 4, 0x400, 0x5b, out modbus_loopRegValue);
                 if (result == MODBUSRESULT.OK)
                 {
-                    string[] strArray;
+                    string[] parts;
                     try
                     {
-                        string str6;
+                        string time;
                         this._RecordNum = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, 0, 1), 0x10);
                         this._Record = new OperatingRecord[this._RecordNum];
                         for (int i = 0; i < this._RecordNum; i++)
@@ -357,9 +357,9 @@ namespace MelroVo
                             this._Record[i] = new OperatingRecord();
                             this._Record[i].ID = Convert.ToUInt16(Modbus.GetRegValue(modbus_loopRegValue, (i * 9) + 1, 1), 0x10);
                             this._Record[i].OperatingToSet = decimal.Parse(Modbus.GetRegValue(modbus_loopRegValue, (i * 9) + 2, 2)) / 100M;
-                            str6 = Modbus.GetRegValue(modbus_loopRegValue, (i * 9) + 4, 3);
-                            strArray = new string[] { "20", str6.Substring(0, 2), "-", str6.Substring(2, 2), "-", str6.Substring(4, 2), " ", str6.Substring(6, 2), ":", str6.Substring(8, 2), ":", str6.Substring(10, 2) };
-                            this._Record[i].OperatingTime = DateTime.Parse(string.Concat(strArray));
+                            time = Modbus.GetRegValue(modbus_loopRegValue, (i * 9) + 4, 3);
+                            parts = new string[] { "20", time.Substring(0, 2), "-", time.Substring(2, 2), "-", time.Substring(4, 2), " ", time.Substring(6, 2), ":", time.Substring(8, 2), ":", time.Substring(10, 2) };
+                            this._Record[i].OperatingTime = DateTime.Parse(string.Concat(parts));
                             this._Record[i].OperatingTotal = decimal.Parse(Modbus.GetRegValue(modbus_loopRegValue, (i * 9) + 7, 3));
                         }
                         return MODBUSRESULT.OK;
@@ -374,9 +374,9 @@ namespace MelroVo
 
             public MODBUSRESULT WriteInquiry()
             {
-                string str = "";
-                str = this._clear.ToString("X4");
-                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x2b4, str);
+                string hex = "";
+                hex = this._clear.ToString("X4");
+                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x2b4, hex);
             }
         }
 
@@ -399,19 +399,19 @@ namespace MelroVo
                 return (this.A_DevInfo + (ptr * this.MaxSlaveByteLen));
             }
 
-            public byte HexToByte(string str)
+            public byte HexToByte(string hex)
             {
-                return Convert.ToByte("0x" + str, 0x10);
+                return Convert.ToByte("0x" + hex, 0x10);
             }
 
-            public uint HexToUInt32(string str)
+            public uint HexToUInt32(string hex)
             {
-                return Convert.ToUInt32("0x" + str, 0x10);
+                return Convert.ToUInt32("0x" + hex, 0x10);
             }
 
-            public ushort HexToUInt16(string str)
+            public ushort HexToUInt16(string hex)
             {
-                return Convert.ToUInt16("0x" + str, 0x10);
+                return Convert.ToUInt16("0x" + hex, 0x10);
             }
 
             public int REG_ADDR(int ptr)
@@ -421,91 +421,91 @@ namespace MelroVo
 
             public MODBUSRESULT ReadCoilCtrlCommand()
             {
-                string str = "";
+                string hex = "";
                 MODBUSRESULT readModbusRegValue = MODBUSRESULT.UnknownError;
-                byte[] array = new byte[2];
-                readModbusRegValue = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, 0x22f, 1, out str);
+                byte[] bytes = new byte[2];
+                readModbusRegValue = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, 0x22f, 1, out hex);
                 if (readModbusRegValue == MODBUSRESULT.OK)
                 {
-                    array[0] = Convert.ToByte(Modbus.GetByteValue(str, 0, 1), 0x10);
-                    array[1] = Convert.ToByte(Modbus.GetByteValue(str, 1, 1), 0x10);
-                    this.modubs_ctrl_coil_cmd = array[1];
+                    bytes[0] = Convert.ToByte(Modbus.GetByteValue(hex, 0, 1), 0x10);
+                    bytes[1] = Convert.ToByte(Modbus.GetByteValue(hex, 1, 1), 0x10);
+                    this.modubs_ctrl_coil_cmd = bytes[1];
                 }
                 return readModbusRegValue;
             }
 
             public MODBUSRESULT ReadHldCtrlCommand()
             {
-                string str = "";
+                string hex = "";
                 MODBUSRESULT readModbusRegValue = MODBUSRESULT.UnknownError;
-                byte[] array = new byte[2];
-                readModbusRegValue = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, 0x22e, 1, out str);
+                byte[] bytes = new byte[2];
+                readModbusRegValue = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, 0x22e, 1, out hex);
                 if (readModbusRegValue == MODBUSRESULT.OK)
                 {
-                    array[0] = Convert.ToByte(Modbus.GetByteValue(str, 0, 1), 0x10);
-                    array[1] = Convert.ToByte(Modbus.GetByteValue(str, 1, 1), 0x10);
-                    this.modubs_ctrl_hld_cmd = array[1];
+                    bytes[0] = Convert.ToByte(Modbus.GetByteValue(hex, 0, 1), 0x10);
+                    bytes[1] = Convert.ToByte(Modbus.GetByteValue(hex, 1, 1), 0x10);
+                    this.modubs_ctrl_hld_cmd = bytes[1];
                 }
                 return readModbusRegValue;
             }
 
             public MODBUSRESULT ReadRegInfo(int index)
             {
-                string str = "";
-                byte[] array = new byte[this.MaxRegByteLen];
+                string hex = "";
+                byte[] bytes = new byte[this.MaxRegByteLen];
                 MODBUSRESULT result = MODBUSRESULT.UnknownError;
                 Cache cache = Cache.Instance("S275-RTU");
                 library library = library.Instance();
-                str = RemoteMCU.LoadCustom(0x8300, (uint) this.REG_ADDR(index), 0x100);
-                result = this.SendWriteString(str, 0x1200);
+                hex = RemoteMCU.LoadCustom(0x8300, (uint) this.REG_ADDR(index), 0x100);
+                result = this.SendWriteString(hex, 0x1200);
                 if (result != MODBUSRESULT.OK)
                 {
                     return result;
                 }
                 Thread.Sleep(50);
-                this.SendReadString(0x1204, 200, out str);
-                if (str.Length != 400)
+                this.SendReadString(0x1204, 200, out hex);
+                if (hex.Length != 400)
                 {
                     return MODBUSRESULT.DataValueInvalid;
                 }
                 for (int i = 0; i < 200; i++)
                 {
-                    array[i] = this.HexToByte(str.Substring(i * 2, 2));
+                    bytes[i] = this.HexToByte(hex.Substring(i * 2, 2));
                 }
-                RegInfo regInfo = (RegInfo) library.ByteToStruct(array, typeof(RegInfo));
+                RegInfo regInfo = (RegInfo) library.ByteToStruct(bytes, typeof(RegInfo));
                 cache.AddArrReg(regInfo, index);
                 return MODBUSRESULT.OK;
             }
 
             public MODBUSRESULT ReadSlaveList()
             {
-                string str = "";
-                byte[] array = new byte[0x100];
+                string hex = "";
+                byte[] bytes = new byte[0x100];
                 Cache cache = Cache.Instance("S275-RTU");
                 library library = library.Instance();
                 MODBUSRESULT result = MODBUSRESULT.UnknownError;
-                str = RemoteMCU.LoadCustom(0x8300, (uint) this.A_DevInfo, 0x100);
-                result = this.SendWriteString(str, 0x1200);
+                hex = RemoteMCU.LoadCustom(0x8300, (uint) this.A_DevInfo, 0x100);
+                result = this.SendWriteString(hex, 0x1200);
                 if (result != MODBUSRESULT.OK)
                 {
                     return result;
                 }
                 Thread.Sleep(50);
-                this.SendReadString(0x1204, 0x100, out str);
-                if (str.Length != 0x200)
+                this.SendReadString(0x1204, 0x100, out hex);
+                if (hex.Length != 0x200)
                 {
                     return MODBUSRESULT.DataValueInvalid;
                 }
                 for (int i = 0; i < 0x100; i++)
                 {
-                    array[i] = this.HexToByte(str.Substring(i * 2, 2));
+                    bytes[i] = this.HexToByte(hex.Substring(i * 2, 2));
                 }
                 for (int j = 0; j < this.MaxSlaveListLen; j++)
                 {
                     SlaveInfo info;
-                    byte[] sourceArray = new byte[this.MaxSlaveByteLen];
-                    Array.Copy(array, j * this.MaxSlaveByteLen, sourceArray, 0, this.MaxSlaveByteLen);
-                    info = (SlaveInfo) library.ByteToStruct(sourceArray, typeof(SlaveInfo));
+                    byte[] slaveBytes = new byte[this.MaxSlaveByteLen];
+                    Array.Copy(bytes, j * this.MaxSlaveByteLen, slaveBytes, 0, this.MaxSlaveByteLen);
+                    info = (SlaveInfo) library.ByteToStruct(slaveBytes, typeof(SlaveInfo));
                     info.RegSeq = (ushort) library.ReadRegSeq((ushort) info.RegSeq);
                     cache.AddArrSlave(info, j);
                 }
@@ -514,7 +514,7 @@ namespace MelroVo
 
             public string LoadRegInfo(int index)
             {
-                string str = "";
+                string hex = "";
                 Cache cache = Cache.Instance("S275-RTU");
                 library library = library.Instance();
                 byte[] buffer = new byte[0x100];
@@ -530,14 +530,14 @@ namespace MelroVo
                 }
                 for (int j = 0; j < Marshal.SizeOf<RegInfo>(structure); j++)
                 {
-                    str = str + buffer[j].ToString("X2");
+                    hex = hex + buffer[j].ToString("X2");
                 }
-                return str;
+                return hex;
             }
 
             public string LoadSlaveList()
             {
-                string str = "";
+                string hex = "";
                 Cache cache = Cache.Instance("S275-RTU");
                 library library = library.Instance();
                 byte[] buffer = new byte[0x100];
@@ -553,9 +553,9 @@ namespace MelroVo
                 }
                 for (int k = 0; k < 0x100; k++)
                 {
-                    str = str + buffer[k].ToString("X2");
+                    hex = hex + buffer[k].ToString("X2");
                 }
-                return str;
+                return hex;
             }
 
             public MODBUSRESULT Read()
@@ -563,17 +563,17 @@ namespace MelroVo
                 return MODBUSRESULT.OK;
             }
 
-            public MODBUSRESULT SendReadString(int start, int length, out string str)
+            public MODBUSRESULT SendReadString(int start, int length, out string hex)
             {
                 MODBUSRESULT result = MODBUSRESULT.Timeout;
                 string modbus_loopRegValue = "";
-                string str3 = "";
+                string rest = "";
                 if (length > 250)
                 {
-                    int num2 = length / 4;
+                    int half = length / 4;
                     for (int j = 0; j < 3; j++)
                     {
-                        result = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, (ushort) start, (ushort) num2, out modbus_loopRegValue);
+                        result = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, (ushort) start, (ushort) half, out modbus_loopRegValue);
                         if (result == MODBUSRESULT.OK)
                         {
                             modbus_loopRegValue = modbus_loopRegValue.Substring(6);
@@ -583,15 +583,15 @@ namespace MelroVo
                     }
                     for (int k = 0; k < 3; k++)
                     {
-                        result = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, (ushort) (start + num2), (ushort) (((length + 1) / 2) - num2), out str3);
+                        result = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 3, (ushort) (start + half), (ushort) (((length + 1) / 2) - half), out rest);
                         if (result == MODBUSRESULT.OK)
                         {
-                            str3 = str3.Substring(6);
-                            str3 = str3.Substring(0, str3.Length - 4);
+                            rest = rest.Substring(6);
+                            rest = rest.Substring(0, rest.Length - 4);
                             break;
                         }
                     }
-                    str = modbus_loopRegValue + str3;
+                    hex = modbus_loopRegValue + rest;
                     return result;
                 }
                 for (int i = 0; i < 3; i++)
@@ -604,7 +604,7 @@ namespace MelroVo
                         break;
                     }
                 }
-                str = modbus_loopRegValue;
+                hex = modbus_loopRegValue;
                 return result;
             }
 
@@ -612,16 +612,16 @@ namespace MelroVo
             {
             }
 
-            public MODBUSRESULT SendWriteString(string str, int start)
+            public MODBUSRESULT SendWriteString(string hex, int start)
             {
-                int num2 = (str.Length / 4) * 2;
+                int half = (hex.Length / 4) * 2;
                 MODBUSRESULT result = MODBUSRESULT.Timeout;
-                if (num2 > 250)
+                if (half > 250)
                 {
-                    string str2 = str.Substring(num2);
+                    string part = hex.Substring(half);
                     for (int j = 0; j < 3; j++)
                     {
-                        result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) (start + (num2 / 4)), str2);
+                        result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) (start + (half / 4)), part);
                         if (result == MODBUSRESULT.OK)
                         {
                             break;
@@ -631,10 +631,10 @@ namespace MelroVo
                     {
                         return result;
                     }
-                    str2 = str.Substring(0, str.Length - num2);
+                    part = hex.Substring(0, hex.Length - half);
                     for (int k = 0; k < 3; k++)
                     {
-                        result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) start, str2);
+                        result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) start, part);
                         if (result == MODBUSRESULT.OK)
                         {
                             return result;
@@ -644,7 +644,7 @@ namespace MelroVo
                 }
                 for (int i = 0; i < 3; i++)
                 {
-                    result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) start, str);
+                    result = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, (ushort) start, hex);
                     if (result == MODBUSRESULT.OK)
                     {
                         return result;
@@ -660,59 +660,59 @@ namespace MelroVo
 
             public MODBUSRESULT SetCoilCtrlCommand05()
             {
-                string str = "";
-                ushort num = 0;
-                str = num.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, str);
-                num = 1;
-                str = num.ToString("X4");
-                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, str);
+                string hex = "";
+                ushort value = 0;
+                hex = value.ToString("X4");
+                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                value = 1;
+                hex = value.ToString("X4");
+                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
             }
 
             public MODBUSRESULT SetCoilCtrlCommand15()
             {
-                string str = "";
-                ushort num = 1;
-                str = num.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, str);
-                num = 1;
-                str = num.ToString("X4");
-                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, str);
+                string hex = "";
+                ushort value = 1;
+                hex = value.ToString("X4");
+                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                value = 1;
+                hex = value.ToString("X4");
+                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
             }
 
             public MODBUSRESULT SetHldCtrlCommand06()
             {
-                string str = "";
-                ushort num = 0;
-                str = num.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, str);
-                num = 1;
-                str = num.ToString("X4");
-                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, str);
+                string hex = "";
+                ushort value = 0;
+                hex = value.ToString("X4");
+                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                value = 1;
+                hex = value.ToString("X4");
+                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
             }
 
             public MODBUSRESULT SetHldCtrlCommand16()
             {
-                string str = "";
-                ushort num = 1;
-                str = num.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, str);
-                num = 1;
-                str = num.ToString("X4");
-                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, str);
+                string hex = "";
+                ushort value = 1;
+                hex = value.ToString("X4");
+                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                value = 1;
+                hex = value.ToString("X4");
+                return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
             }
 
             public MODBUSRESULT Write()
             {
-                string str = "";
-                string str2 = "";
+                string hex = "";
+                string header = "";
                 MODBUSRESULT result = MODBUSRESULT.Timeout;
                 Cache cache = Cache.Instance("S275-RTU");
-                int num2 = 0;
-                str = this.LoadSlaveList();
-                str2 = RemoteMCU.LoadCustom(0x8200, (uint) this.A_DevInfo, str.Length / 2);
-                str = str.Insert(0, str2);
-                result = this.SendWriteString(str, 0x1200);
+                int retries = 0;
+                hex = this.LoadSlaveList();
+                header = RemoteMCU.LoadCustom(0x8200, (uint) this.A_DevInfo, hex.Length / 2);
+                hex = hex.Insert(0, header);
+                result = this.SendWriteString(hex, 0x1200);
                 if (result != MODBUSRESULT.OK)
                 {
                     return result;
@@ -720,22 +720,22 @@ namespace MelroVo
                 for (int i = 0; i < this.MaxSlaveListLen; i++)
                 {
                     SlaveInfo arrSlave = cache.ArrSlave[i];
-                    num2 = 0;
+                    retries = 0;
                     if (((arrSlave.TarId != 0) && (arrSlave.TarId < 250)) && ((arrSlave.FunCode > 0) && (arrSlave.FunCode <= 0x10)))
                     {
-                        int num4 = cache.Get_RegInfoaddr(i, arrSlave.RegSeq);
-                        if (num4 < this.MaxRegListLen)
+                        int first = cache.Get_RegInfoaddr(i, arrSlave.RegSeq);
+                        if (first < this.MaxRegListLen)
                         {
-                            for (int j = num4; (j < (num4 + arrSlave.len)) && (j < this.MaxRegListLen); j++)
+                            for (int j = first; (j < (first + arrSlave.len)) && (j < this.MaxRegListLen); j++)
                             {
-                                str = this.LoadRegInfo(j);
-                                str2 = RemoteMCU.LoadCustom(0x8200, (uint) this.REG_ADDR(j), str.Length / 2);
-                                str = str.Insert(0, str2);
-                                result = this.SendWriteString(str, 0x1200);
+                                hex = this.LoadRegInfo(j);
+                                header = RemoteMCU.LoadCustom(0x8200, (uint) this.REG_ADDR(j), hex.Length / 2);
+                                hex = hex.Insert(0, header);
+                                result = this.SendWriteString(hex, 0x1200);
                                 if (result != MODBUSRESULT.OK)
                                 {
-                                    num2++;
-                                    if (num2 <= 3)
+                                    retries++;
+                                    if (retries <= 3)
                                     {
                                         j--;
                                         continue;
