@@ -7,61 +7,61 @@ namespace MelroVo
 	{
 		private void putdata()
 		{
-			int num = 0;
-			num += Acqtype1.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm1.Checked) << 4;
-			num += Convert.ToUInt16(Sound1.Checked) << 8;
-			num += Convert.ToUInt16(Hour1.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[0] = Convert.ToUInt16(num);
+			int status = 0;
+			status += Acqtype1.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm1.Checked) << 4;
+			status += Convert.ToUInt16(Sound1.Checked) << 8;
+			status += Convert.ToUInt16(Hour1.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[0] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[0] = 0;
-			num = 0;
-			num += Acqtype2.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm2.Checked) << 4;
-			num += Convert.ToUInt16(Sound2.Checked) << 8;
-			num += Convert.ToUInt16(Hour2.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[1] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype2.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm2.Checked) << 4;
+			status += Convert.ToUInt16(Sound2.Checked) << 8;
+			status += Convert.ToUInt16(Hour2.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[1] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[1] = 0;
-			num = 0;
-			num += Acqtype3.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm3.Checked) << 4;
-			num += Convert.ToUInt16(Sound3.Checked) << 8;
-			num += Convert.ToUInt16(Hour3.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[2] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype3.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm3.Checked) << 4;
+			status += Convert.ToUInt16(Sound3.Checked) << 8;
+			status += Convert.ToUInt16(Hour3.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[2] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[2] = 0;
-			num = 0;
-			num += Acqtype4.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm4.Checked) << 4;
-			num += Convert.ToUInt16(Sound4.Checked) << 8;
-			num += Convert.ToUInt16(Hour4.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[3] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype4.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm4.Checked) << 4;
+			status += Convert.ToUInt16(Sound4.Checked) << 8;
+			status += Convert.ToUInt16(Hour4.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[3] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[3] = 0;
-			num = 0;
-			num += Acqtype5.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm5.Checked) << 4;
-			num += Convert.ToUInt16(Sound5.Checked) << 8;
-			num += Convert.ToUInt16(Hour5.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[4] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype5.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm5.Checked) << 4;
+			status += Convert.ToUInt16(Sound5.Checked) << 8;
+			status += Convert.ToUInt16(Hour5.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[4] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[4] = 0;
-			num = 0;
-			num += Acqtype6.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm6.Checked) << 4;
-			num += Convert.ToUInt16(Sound6.Checked) << 8;
-			num += Convert.ToUInt16(Hour6.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[5] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype6.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm6.Checked) << 4;
+			status += Convert.ToUInt16(Sound6.Checked) << 8;
+			status += Convert.ToUInt16(Hour6.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[5] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[5] = 0;
-			num = 0;
-			num += Acqtype7.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm7.Checked) << 4;
-			num += Convert.ToUInt16(Sound7.Checked) << 8;
-			num += Convert.ToUInt16(Hour7.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[7] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype7.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm7.Checked) << 4;
+			status += Convert.ToUInt16(Sound7.Checked) << 8;
+			status += Convert.ToUInt16(Hour7.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[7] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[7] = 0;
-			num = 0;
-			num += Acqtype8.SelectedIndex;
-			num += Convert.ToUInt16(Resalarm8.Checked) << 4;
-			num += Convert.ToUInt16(Sound8.Checked) << 8;
-			num += Convert.ToUInt16(Hour8.Checked) << 12;
-			frmLogin.objMCU.AINTRIGGER.AIN_Status[6] = Convert.ToUInt16(num);
+			status = 0;
+			status += Acqtype8.SelectedIndex;
+			status += Convert.ToUInt16(Resalarm8.Checked) << 4;
+			status += Convert.ToUInt16(Sound8.Checked) << 8;
+			status += Convert.ToUInt16(Hour8.Checked) << 12;
+			frmLogin.objMCU.AINTRIGGER.AIN_Status[6] = Convert.ToUInt16(status);
 			frmLogin.objMCU.AINTRIGGER.AIN_Two_intervals_Alarm_Time[6] = 0;
 			frmLogin.objMCU.AINTRIGGER.AinRecovery[0] = ChaName21.Text;
 			frmLogin.objMCU.AINTRIGGER.AinRecovery[1] = ChaName22.Text;
@@ -95,455 +95,455 @@ namespace MelroVo
 			frmLogin.objMCU.AINTRIGGER.AIN_Confirm_Alarm_Time[5] = Convert.ToUInt16(ConTime6.Text);
 			frmLogin.objMCU.AINTRIGGER.AIN_Confirm_Alarm_Time[7] = Convert.ToUInt16(ConTime7.Text);
 			frmLogin.objMCU.AINTRIGGER.AIN_Confirm_Alarm_Time[6] = Convert.ToUInt16(ConTime8.Text);
-			uint num2;
-			decimal num3;
-			string text = Maxrange1.Text;
-			if (text.Substring(0, 1) == "-")
+			uint scaled;
+			decimal hundredths;
+			string entry = Maxrange1.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s = text.Substring(1);
-				num3 = Convert.ToDecimal(s) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[0] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[0] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[0] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[0] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Maxrange1.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[0] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[0] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange1.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[0] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[0] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Maxrange2.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Maxrange2.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s2 = text.Substring(1);
-				num3 = Convert.ToDecimal(s2) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[1] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[1] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Maxrange2.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[1] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[1] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = Maxrange3.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s3 = text.Substring(1);
-				num3 = Convert.ToDecimal(s3) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[2] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[2] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[1] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[1] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Maxrange3.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[2] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[2] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange2.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[1] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[1] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Maxrange4.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Maxrange3.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s4 = text.Substring(1);
-				num3 = Convert.ToDecimal(s4) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[3] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[3] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Maxrange4.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[3] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[3] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = Maxrange5.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s5 = text.Substring(1);
-				num3 = Convert.ToDecimal(s5) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[4] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[4] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[2] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[2] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Maxrange5.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[4] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[4] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange3.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[2] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[2] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Maxrange6.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Maxrange4.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s6 = text.Substring(1);
-				num3 = Convert.ToDecimal(s6) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[5] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[5] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Maxrange6.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MaximumH[5] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MaximumL[5] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = Minrange1.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s7 = text.Substring(1);
-				num3 = Convert.ToDecimal(s7) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[0] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[0] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[3] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[3] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Minrange1.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[0] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[0] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange4.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[3] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[3] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Minrange2.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Maxrange5.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s8 = text.Substring(1);
-				num3 = Convert.ToDecimal(s8) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[1] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[1] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Minrange2.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[1] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[1] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = Minrange3.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s9 = text.Substring(1);
-				num3 = Convert.ToDecimal(s9) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[2] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[2] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[4] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[4] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Minrange3.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[2] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[2] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange5.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[4] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[4] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Minrange4.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Maxrange6.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s10 = text.Substring(1);
-				num3 = Convert.ToDecimal(s10) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[3] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[3] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Minrange4.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[3] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[3] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = Minrange5.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s11 = text.Substring(1);
-				num3 = Convert.ToDecimal(s11) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[4] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[4] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[5] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[5] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(Minrange5.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[4] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[4] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Maxrange6.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MaximumH[5] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MaximumL[5] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = Minrange6.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange1.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s12 = text.Substring(1);
-				num3 = Convert.ToDecimal(s12) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[5] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[5] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(Minrange6.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.MinValueH[5] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.MinValueL[5] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = uplimit1.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s13 = text.Substring(1);
-				num3 = Convert.ToDecimal(s13) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[0] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[0] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[0] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[0] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(uplimit1.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[0] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[0] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange1.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[0] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[0] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = uplimit2.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange2.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s14 = text.Substring(1);
-				num3 = Convert.ToDecimal(s14) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[1] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[1] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(uplimit2.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[1] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[1] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = uplimit3.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s15 = text.Substring(1);
-				num3 = Convert.ToDecimal(s15) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[2] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[2] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[1] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[1] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(uplimit3.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[2] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[2] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange2.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[1] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[1] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = uplimit4.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange3.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s16 = text.Substring(1);
-				num3 = Convert.ToDecimal(s16) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[3] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[3] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(uplimit4.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[3] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[3] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = uplimit5.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s17 = text.Substring(1);
-				num3 = Convert.ToDecimal(s17) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[4] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[4] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[2] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[2] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(uplimit5.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[4] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[4] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange3.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[2] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[2] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = uplimit6.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange4.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s18 = text.Substring(1);
-				num3 = Convert.ToDecimal(s18) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[5] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[5] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(uplimit6.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[5] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[5] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = uplimit8.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s19 = text.Substring(1);
-				num3 = Convert.ToDecimal(s19) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[6] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[6] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[3] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[3] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(uplimit8.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[6] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[6] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange4.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[3] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[3] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = uplimit7.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange5.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s20 = text.Substring(1);
-				num3 = Convert.ToDecimal(s20) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[7] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[7] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(uplimit7.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.High_limitH[7] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.High_limitL[7] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = downlimit1.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s21 = text.Substring(1);
-				num3 = Convert.ToDecimal(s21) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[0] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[0] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[4] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[4] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(downlimit1.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[0] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[0] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange5.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[4] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[4] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = downlimit2.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = Minrange6.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s22 = text.Substring(1);
-				num3 = Convert.ToDecimal(s22) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[1] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[1] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(downlimit2.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[1] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[1] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = downlimit3.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s23 = text.Substring(1);
-				num3 = Convert.ToDecimal(s23) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[2] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[2] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[5] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[5] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(downlimit3.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[2] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[2] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(Minrange6.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.MinValueH[5] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.MinValueL[5] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = downlimit4.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = uplimit1.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s24 = text.Substring(1);
-				num3 = Convert.ToDecimal(s24) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[3] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[3] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(downlimit4.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[3] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[3] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = downlimit5.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s25 = text.Substring(1);
-				num3 = Convert.ToDecimal(s25) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[4] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[4] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[0] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[0] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(downlimit5.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[4] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[4] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(uplimit1.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[0] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[0] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = downlimit6.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = uplimit2.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s26 = text.Substring(1);
-				num3 = Convert.ToDecimal(s26) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[5] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[5] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
-			}
-			else
-			{
-				num3 = Convert.ToDecimal(downlimit6.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[5] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[5] = Convert.ToUInt16(num2 & 0xFFFF);
-			}
-			text = downlimit8.Text;
-			if (text.Substring(0, 1) == "-")
-			{
-				string s27 = text.Substring(1);
-				num3 = Convert.ToDecimal(s27) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[6] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[6] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[1] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[1] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(downlimit8.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[6] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[6] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(uplimit2.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[1] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[1] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
-			text = downlimit7.Text;
-			if (text.Substring(0, 1) == "-")
+			entry = uplimit3.Text;
+			if (entry.Substring(0, 1) == "-")
 			{
-				string s28 = text.Substring(1);
-				num3 = Convert.ToDecimal(s28) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[7] = Convert.ToUInt16((uint)(~(int)num2) >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[7] = Convert.ToUInt16(((uint)~(int)num2 & 0xFFFFu) + 1u);
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[2] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[2] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
 			}
 			else
 			{
-				num3 = Convert.ToDecimal(downlimit7.Text) * 100m;
-				num2 = Convert.ToUInt32(num3);
-				frmLogin.objMCU.AINTRIGGER.Low_limitH[7] = Convert.ToUInt16(num2 >> 16);
-				frmLogin.objMCU.AINTRIGGER.Low_limitL[7] = Convert.ToUInt16(num2 & 0xFFFF);
+				hundredths = Convert.ToDecimal(uplimit3.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[2] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[2] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = uplimit4.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[3] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[3] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(uplimit4.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[3] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[3] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = uplimit5.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[4] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[4] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(uplimit5.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[4] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[4] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = uplimit6.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[5] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[5] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(uplimit6.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[5] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[5] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = uplimit8.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[6] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[6] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(uplimit8.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[6] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[6] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = uplimit7.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[7] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[7] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(uplimit7.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.High_limitH[7] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.High_limitL[7] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit1.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[0] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[0] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit1.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[0] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[0] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit2.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[1] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[1] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit2.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[1] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[1] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit3.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[2] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[2] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit3.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[2] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[2] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit4.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[3] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[3] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit4.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[3] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[3] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit5.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[4] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[4] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit5.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[4] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[4] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit6.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[5] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[5] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit6.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[5] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[5] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit8.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[6] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[6] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit8.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[6] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[6] = Convert.ToUInt16(scaled & 0xFFFF);
+			}
+			entry = downlimit7.Text;
+			if (entry.Substring(0, 1) == "-")
+			{
+				string magnitude = entry.Substring(1);
+				hundredths = Convert.ToDecimal(magnitude) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[7] = Convert.ToUInt16((uint)(~(int)scaled) >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[7] = Convert.ToUInt16(((uint)~(int)scaled & 0xFFFFu) + 1u);
+			}
+			else
+			{
+				hundredths = Convert.ToDecimal(downlimit7.Text) * 100m;
+				scaled = Convert.ToUInt32(hundredths);
+				frmLogin.objMCU.AINTRIGGER.Low_limitH[7] = Convert.ToUInt16(scaled >> 16);
+				frmLogin.objMCU.AINTRIGGER.Low_limitL[7] = Convert.ToUInt16(scaled & 0xFFFF);
 			}
 			TransTimeBox1.Text = "0";
 			TransTimeBox2.Text = "0";
