@@ -238,8 +238,8 @@ namespace MelroVo
 
 		private void putdata()
 		{
-			ushort num = 3;
-			ushort num2 = 3;
+			ushort mainMode = 3;
+			ushort aideMode = 3;
 			_objMCU.NETCONFIG.Dial_setting = 0;
 			_objMCU.NETCONFIG.TCP1_Port = Convert.ToUInt16(Port1.Text);
 			_objMCU.NETCONFIG.TCP2_Port = Convert.ToUInt16(Port2.Text);
@@ -247,21 +247,21 @@ namespace MelroVo
 			_objMCU.NETCONFIG.Replay_Interval = 0;
 			_objMCU.NETCONFIG.Break_Idle_Times2 = 0;
 			_objMCU.NETCONFIG.Replay_break = 0;
-			string[] array = NativeIP.Text.Split('.');
-			if (array.Length == 4)
+			string[] octets = NativeIP.Text.Split('.');
+			if (octets.Length == 4)
 			{
-				objMCU.NETCONFIG.TCP1_IP[0] = Convert.ToUInt16(array[0]);
-				objMCU.NETCONFIG.TCP1_IP[1] = Convert.ToUInt16(array[1]);
-				objMCU.NETCONFIG.TCP1_IP[2] = Convert.ToUInt16(array[2]);
-				objMCU.NETCONFIG.TCP1_IP[3] = Convert.ToUInt16(array[3]);
+				objMCU.NETCONFIG.TCP1_IP[0] = Convert.ToUInt16(octets[0]);
+				objMCU.NETCONFIG.TCP1_IP[1] = Convert.ToUInt16(octets[1]);
+				objMCU.NETCONFIG.TCP1_IP[2] = Convert.ToUInt16(octets[2]);
+				objMCU.NETCONFIG.TCP1_IP[3] = Convert.ToUInt16(octets[3]);
 			}
-			array = IPNetCenter.Text.Split('.');
-			if (array.Length == 4)
+			octets = IPNetCenter.Text.Split('.');
+			if (octets.Length == 4)
 			{
-				objMCU.NETCONFIG.TCP2_IP[0] = Convert.ToUInt16(array[0]);
-				objMCU.NETCONFIG.TCP2_IP[1] = Convert.ToUInt16(array[1]);
-				objMCU.NETCONFIG.TCP2_IP[2] = Convert.ToUInt16(array[2]);
-				objMCU.NETCONFIG.TCP2_IP[3] = Convert.ToUInt16(array[3]);
+				objMCU.NETCONFIG.TCP2_IP[0] = Convert.ToUInt16(octets[0]);
+				objMCU.NETCONFIG.TCP2_IP[1] = Convert.ToUInt16(octets[1]);
+				objMCU.NETCONFIG.TCP2_IP[2] = Convert.ToUInt16(octets[2]);
+				objMCU.NETCONFIG.TCP2_IP[3] = Convert.ToUInt16(octets[3]);
 			}
 			switch (frmLogin.name)
 			{
@@ -269,31 +269,31 @@ namespace MelroVo
 					switch (MainConnect.SelectedIndex)
 					{
 						case 0:
-							num = 1;
+							mainMode = 1;
 							break;
 						case 1:
-							num = 2;
+							mainMode = 2;
 							break;
 						case 2:
-							num = 3;
+							mainMode = 3;
 							break;
 						default:
-							num = 3;
+							mainMode = 3;
 							break;
 					}
 					switch (AideConnect.SelectedIndex)
 					{
 						case 0:
-							num2 = 1;
+							aideMode = 1;
 							break;
 						case 1:
-							num2 = 2;
+							aideMode = 2;
 							break;
 						case 2:
-							num2 = 3;
+							aideMode = 3;
 							break;
 						default:
-							num2 = 3;
+							aideMode = 3;
 							break;
 					}
 					break;
@@ -301,31 +301,31 @@ namespace MelroVo
 					switch (MainConnect.SelectedIndex)
 					{
 						case 0:
-							num = 1;
+							mainMode = 1;
 							break;
 						case 1:
-							num = 2;
+							mainMode = 2;
 							break;
 						case 2:
-							num = 3;
+							mainMode = 3;
 							break;
 						default:
-							num = 3;
+							mainMode = 3;
 							break;
 					}
 					switch (AideConnect.SelectedIndex)
 					{
 						case 0:
-							num2 = 1;
+							aideMode = 1;
 							break;
 						case 1:
-							num2 = 2;
+							aideMode = 2;
 							break;
 						case 2:
-							num2 = 3;
+							aideMode = 3;
 							break;
 						default:
-							num2 = 3;
+							aideMode = 3;
 							break;
 					}
 					break;
@@ -333,37 +333,37 @@ namespace MelroVo
 					switch (MainConnect.SelectedIndex)
 					{
 						case 0:
-							num = 0;
+							mainMode = 0;
 							break;
 						case 1:
-							num = 1;
+							mainMode = 1;
 							break;
 						case 2:
-							num = 2;
+							mainMode = 2;
 							break;
 						case 3:
-							num = 3;
+							mainMode = 3;
 							break;
 						default:
-							num = 3;
+							mainMode = 3;
 							break;
 					}
 					switch (AideConnect.SelectedIndex)
 					{
 						case 0:
-							num2 = 0;
+							aideMode = 0;
 							break;
 						case 1:
-							num2 = 1;
+							aideMode = 1;
 							break;
 						case 2:
-							num2 = 2;
+							aideMode = 2;
 							break;
 						case 3:
-							num2 = 3;
+							aideMode = 3;
 							break;
 						default:
-							num2 = 3;
+							aideMode = 3;
 							break;
 					}
 					break;
@@ -371,49 +371,49 @@ namespace MelroVo
 					switch (MainConnect.SelectedIndex)
 					{
 						case 0:
-							num = 0;
+							mainMode = 0;
 							break;
 						case 1:
-							num = 1;
+							mainMode = 1;
 							break;
 						case 2:
-							num = 2;
+							mainMode = 2;
 							break;
 						case 3:
-							num = 3;
+							mainMode = 3;
 							break;
 						default:
-							num = 3;
+							mainMode = 3;
 							break;
 					}
 					switch (AideConnect.SelectedIndex)
 					{
 						case 0:
-							num2 = 0;
+							aideMode = 0;
 							break;
 						case 1:
-							num2 = 1;
+							aideMode = 1;
 							break;
 						case 2:
-							num2 = 2;
+							aideMode = 2;
 							break;
 						case 3:
-							num2 = 3;
+							aideMode = 3;
 							break;
 						default:
-							num2 = 3;
+							aideMode = 3;
 							break;
 					}
 					break;
 			}
-			_objMCU.NETCONFIG.Master_slave_network = Convert.ToUInt16((num2 << 8) + num);
+			_objMCU.NETCONFIG.Master_slave_network = Convert.ToUInt16((aideMode << 8) + mainMode);
 		}
 
 		public void ReadData()
 		{
 			unchecked
 			{
-				bool flag = false;
+				bool success = false;
 				try
 				{
 					_ret = (MODBUSRESULT)(-6);
@@ -421,18 +421,18 @@ namespace MelroVo
 					if (_ret == MODBUSRESULT.OK)
 					{
 						loaddata();
-						flag = true;
+						success = true;
 					}
-					frmShowMsg frmShowMsg2 = new frmShowMsg();
-					if (flag)
+					frmShowMsg msgForm = new frmShowMsg();
+					if (success)
 					{
-						frmShowMsg2.Msg = "Read success...";
+						msgForm.Msg = "Read success...";
 					}
 					else
 					{
-						frmShowMsg2.Msg = "Read failed...";
+						msgForm.Msg = "Read failed...";
 					}
-					frmShowMsg2.Show(this);
+					msgForm.Show(this);
 				}
 				catch
 				{
@@ -445,7 +445,7 @@ namespace MelroVo
 		{
 			unchecked
 			{
-				bool flag = false;
+				bool success = false;
 				try
 				{
 					if (MessageBox.Show(this, "Save ?\n", "Notice", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) != DialogResult.OK)
@@ -460,19 +460,19 @@ namespace MelroVo
 						ret = objMCU.DEVICE_COF.Write_Save();
 						if (ret == MODBUSRESULT.OK)
 						{
-							flag = true;
+							success = true;
 						}
 					}
-					frmShowMsg frmShowMsg2 = new frmShowMsg();
-					if (flag)
+					frmShowMsg msgForm = new frmShowMsg();
+					if (success)
 					{
-						frmShowMsg2.Msg = "Save success...";
+						msgForm.Msg = "Save success...";
 					}
 					else
 					{
-						frmShowMsg2.Msg = "Save failed...";
+						msgForm.Msg = "Save failed...";
 					}
-					frmShowMsg2.Show(this);
+					msgForm.Show(this);
 				}
 				catch
 				{
