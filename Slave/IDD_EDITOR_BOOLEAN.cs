@@ -79,14 +79,14 @@ namespace MelroVo.Slave
 		private void IDD_EDITOR_BOOLEAN_Shown(object sender, EventArgs e)
 		{
 			this.Dg.Rows.Clear();
-			foreach (DataGridViewColumn dataGridViewColumn in this.Dg.Columns)
+			foreach (DataGridViewColumn column in this.Dg.Columns)
 			{
-				dataGridViewColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+				column.SortMode = DataGridViewColumnSortMode.NotSortable;
 			}
 			Cache cache = Cache.Instance(frmLogin.name);
 			library library = library.Instance();
 			SoftInterface softInterface = SoftInterface.Instance();
-			int num = 0;
+			int mapIndex = 0;
 			for (int i = 0; i <= cache.ArrReg.Length - 1; i++)
 			{
 				RegInfo regInfo = cache.ArrReg[i];
@@ -95,111 +95,111 @@ namespace MelroVo.Slave
 					try
 					{
 						byte[] bytes = new byte[2];
-						string @string = "";
-						DataGridViewRow dataGridViewRow = new DataGridViewRow();
-						dataGridViewRow.Cells.Add(new DataGridViewTextBoxCell
+						string ch = "";
+						DataGridViewRow row = new DataGridViewRow();
+						row.Cells.Add(new DataGridViewTextBoxCell
 						{
-							Value = softInterface.GetMapAddress(softInterface.GetRegSeq((ushort)this.DevID), num, 1)
+							Value = softInterface.GetMapAddress(softInterface.GetRegSeq((ushort)this.DevID), mapIndex, 1)
 						});
-						num++;
-						dataGridViewRow.Cells.Add(new DataGridViewTextBoxCell
+						mapIndex++;
+						row.Cells.Add(new DataGridViewTextBoxCell
 						{
 							Value = i
 						});
-						DataGridViewTextBoxCell dataGridViewTextBoxCell = new DataGridViewTextBoxCell();
-						dataGridViewTextBoxCell.MaxInputLength = 20;
-						string text = "";
+						DataGridViewTextBoxCell channelNameCell = new DataGridViewTextBoxCell();
+						channelNameCell.MaxInputLength = 20;
+						string decodedText = "";
 						for (int j = 0; j < 20; j++)
 						{
 							bytes[0] = regInfo.name[2 * j];
 							bytes[1] = regInfo.name[2 * j + 1];
-							@string = Encoding.Unicode.GetString(bytes);
-							if (@string == "\0")
+							ch = Encoding.Unicode.GetString(bytes);
+							if (ch == "\0")
 							{
 								break;
 							}
-							text += @string;
+							decodedText += ch;
 						}
-						if (text == "")
+						if (decodedText == "")
 						{
-							dataGridViewTextBoxCell.Value = library.DefaultChannelName((int)regInfo.DataType) + regInfo.RegAddr.ToString();
+							channelNameCell.Value = library.DefaultChannelName((int)regInfo.DataType) + regInfo.RegAddr.ToString();
 						}
 						else
 						{
-							dataGridViewTextBoxCell.Value = text;
+							channelNameCell.Value = decodedText;
 						}
-						dataGridViewRow.Cells.Add(dataGridViewTextBoxCell);
-						DataGridViewComboBoxCell dataGridViewComboBoxCell = new DataGridViewComboBoxCell();
-						dataGridViewComboBoxCell.Items.Add(cache.CONST_ArrayDataType[0]);
-						dataGridViewComboBoxCell.Value = cache.CONST_ArrayDataType[0];
-						dataGridViewRow.Cells.Add(dataGridViewComboBoxCell);
-						DataGridViewComboBoxCell dataGridViewComboBoxCell2 = new DataGridViewComboBoxCell();
-						dataGridViewComboBoxCell2.Items.Add(cache.CONST_ArrInputType[0]);
-						dataGridViewComboBoxCell2.Items.Add(cache.CONST_ArrInputType[1]);
-						dataGridViewComboBoxCell2.Value = dataGridViewComboBoxCell2.Items[(int)regInfo.HighLim[0]];
-						dataGridViewRow.Cells.Add(dataGridViewComboBoxCell2);
-						dataGridViewRow.Cells.Add(new DataGridViewTextBoxCell
+						row.Cells.Add(channelNameCell);
+						DataGridViewComboBoxCell dataTypeCell = new DataGridViewComboBoxCell();
+						dataTypeCell.Items.Add(cache.CONST_ArrayDataType[0]);
+						dataTypeCell.Value = cache.CONST_ArrayDataType[0];
+						row.Cells.Add(dataTypeCell);
+						DataGridViewComboBoxCell inputTypeCell = new DataGridViewComboBoxCell();
+						inputTypeCell.Items.Add(cache.CONST_ArrInputType[0]);
+						inputTypeCell.Items.Add(cache.CONST_ArrInputType[1]);
+						inputTypeCell.Value = inputTypeCell.Items[(int)regInfo.HighLim[0]];
+						row.Cells.Add(inputTypeCell);
+						row.Cells.Add(new DataGridViewTextBoxCell
 						{
 							MaxInputLength = 5,
 							Value = regInfo.ConfirmSec.ToString()
 						});
-						DataGridViewTextBoxCell dataGridViewTextBoxCell2 = new DataGridViewTextBoxCell();
-						dataGridViewTextBoxCell2.MaxInputLength = 20;
-						text = "";
+						DataGridViewTextBoxCell highSmsCell = new DataGridViewTextBoxCell();
+						highSmsCell.MaxInputLength = 20;
+						decodedText = "";
 						for (int j = 0; j < 20; j++)
 						{
 							bytes[0] = regInfo.HighSms[2 * j];
 							bytes[1] = regInfo.HighSms[2 * j + 1];
-							@string = Encoding.Unicode.GetString(bytes);
-							if (@string == "\0")
+							ch = Encoding.Unicode.GetString(bytes);
+							if (ch == "\0")
 							{
 								break;
 							}
-							text += @string;
+							decodedText += ch;
 						}
-						dataGridViewTextBoxCell2.Value = text;
-						dataGridViewRow.Cells.Add(dataGridViewTextBoxCell2);
-						DataGridViewTextBoxCell dataGridViewTextBoxCell3 = new DataGridViewTextBoxCell();
-						dataGridViewTextBoxCell3.MaxInputLength = 20;
-						text = "";
+						highSmsCell.Value = decodedText;
+						row.Cells.Add(highSmsCell);
+						DataGridViewTextBoxCell recoverSmsCell = new DataGridViewTextBoxCell();
+						recoverSmsCell.MaxInputLength = 20;
+						decodedText = "";
 						for (int j = 0; j < 20; j++)
 						{
 							bytes[0] = regInfo.RecoverSms[2 * j];
 							bytes[1] = regInfo.RecoverSms[2 * j + 1];
-							@string = Encoding.Unicode.GetString(bytes);
-							if (@string == "\0")
+							ch = Encoding.Unicode.GetString(bytes);
+							if (ch == "\0")
 							{
 								break;
 							}
-							text += @string;
+							decodedText += ch;
 						}
-						dataGridViewTextBoxCell3.Value = text;
-						dataGridViewRow.Cells.Add(dataGridViewTextBoxCell3);
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						recoverSmsCell.Value = decodedText;
+						row.Cells.Add(recoverSmsCell);
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 1)
 						});
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 3)
 						});
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 2)
 						});
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 5)
 						});
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 4)
 						});
-						dataGridViewRow.Cells.Add(new DataGridViewCheckBoxCell
+						row.Cells.Add(new DataGridViewCheckBoxCell
 						{
 							Value = softInterface.ShowAttrib(regInfo.attrib, 0)
 						});
-						this.Dg.Rows.Add(dataGridViewRow);
+						this.Dg.Rows.Add(row);
 					}
 					catch (Exception ex)
 					{
@@ -230,38 +230,38 @@ namespace MelroVo.Slave
 			for (int i = 0; i <= this.Dg.RowCount - 1; i++)
 			{
 				RegInfo regInfo = default(RegInfo);
-				DataGridViewTextBoxCell dataGridViewTextBoxCell = (DataGridViewTextBoxCell)this.Dg[0, i];
-				ushort regaddr = Convert.ToUInt16(dataGridViewTextBoxCell.Value);
-				int num = cache.Get_RegInfoaddr((int)this.DevID, regaddr);
-				regInfo = cache.ArrReg[num];
-				DataGridViewComboBoxCell dataGridViewComboBoxCell = (DataGridViewComboBoxCell)this.Dg[4, i];
+				DataGridViewTextBoxCell mapAddressCell = (DataGridViewTextBoxCell)this.Dg[0, i];
+				ushort mapAddress = Convert.ToUInt16(mapAddressCell.Value);
+				int regIndex = cache.Get_RegInfoaddr((int)this.DevID, mapAddress);
+				regInfo = cache.ArrReg[regIndex];
+				DataGridViewComboBoxCell inputTypeCell = (DataGridViewComboBoxCell)this.Dg[4, i];
 				regInfo.HighLim = new byte[8];
-				regInfo.HighLim[0] = softInterface.GetInputType(dataGridViewComboBoxCell.Value.ToString());
+				regInfo.HighLim[0] = softInterface.GetInputType(inputTypeCell.Value.ToString());
 				regInfo.LowLim = new byte[8];
 				regInfo.LowLim[0] = 0;
 				regInfo.DataType = 0;
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell = (DataGridViewCheckBoxCell)this.Dg[8, i];
-				bool attrib = library.StringToBoolean(dataGridViewCheckBoxCell.Value.ToString());
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell2 = (DataGridViewCheckBoxCell)this.Dg[9, i];
-				bool attrib2 = library.StringToBoolean(dataGridViewCheckBoxCell2.Value.ToString());
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell3 = (DataGridViewCheckBoxCell)this.Dg[10, i];
-				bool attrib3 = library.StringToBoolean(dataGridViewCheckBoxCell3.Value.ToString());
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell4 = (DataGridViewCheckBoxCell)this.Dg[11, i];
-				bool attrib4 = library.StringToBoolean(dataGridViewCheckBoxCell4.Value.ToString());
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell5 = (DataGridViewCheckBoxCell)this.Dg[12, i];
-				bool attrib5 = library.StringToBoolean(dataGridViewCheckBoxCell5.Value.ToString());
-				DataGridViewCheckBoxCell dataGridViewCheckBoxCell6 = (DataGridViewCheckBoxCell)this.Dg[13, i];
-				bool attrib6 = library.StringToBoolean(dataGridViewCheckBoxCell6.Value.ToString());
-				regInfo.attrib = softInterface.GetAttrib(attrib, attrib2, attrib3, attrib4, attrib5, attrib6);
-				DataGridViewTextBoxCell dataGridViewTextBoxCell2 = (DataGridViewTextBoxCell)this.Dg[2, i];
-				byte[] bytes = Encoding.Unicode.GetBytes(dataGridViewTextBoxCell2.Value.ToString());
-				int num2 = bytes.Length;
-				if (num2 > 40)
+				DataGridViewCheckBoxCell recoverCell = (DataGridViewCheckBoxCell)this.Dg[8, i];
+				bool recover = library.StringToBoolean(recoverCell.Value.ToString());
+				DataGridViewCheckBoxCell relay0Cell = (DataGridViewCheckBoxCell)this.Dg[9, i];
+				bool relay0 = library.StringToBoolean(relay0Cell.Value.ToString());
+				DataGridViewCheckBoxCell relay1Cell = (DataGridViewCheckBoxCell)this.Dg[10, i];
+				bool relay1 = library.StringToBoolean(relay1Cell.Value.ToString());
+				DataGridViewCheckBoxCell relay2Cell = (DataGridViewCheckBoxCell)this.Dg[11, i];
+				bool relay2 = library.StringToBoolean(relay2Cell.Value.ToString());
+				DataGridViewCheckBoxCell relay3Cell = (DataGridViewCheckBoxCell)this.Dg[12, i];
+				bool relay3 = library.StringToBoolean(relay3Cell.Value.ToString());
+				DataGridViewCheckBoxCell enableCell = (DataGridViewCheckBoxCell)this.Dg[13, i];
+				bool enable = library.StringToBoolean(enableCell.Value.ToString());
+				regInfo.attrib = softInterface.GetAttrib(recover, relay0, relay1, relay2, relay3, enable);
+				DataGridViewTextBoxCell channelNameCell = (DataGridViewTextBoxCell)this.Dg[2, i];
+				byte[] bytes = Encoding.Unicode.GetBytes(channelNameCell.Value.ToString());
+				int byteCount = bytes.Length;
+				if (byteCount > 40)
 				{
-					num2 = 40;
+					byteCount = 40;
 				}
 				int j;
-				for (j = 0; j < num2; j++)
+				for (j = 0; j < byteCount; j++)
 				{
 					regInfo.name[j] = bytes[j];
 				}
@@ -270,23 +270,23 @@ namespace MelroVo.Slave
 					regInfo.name[j] = 0;
 					j++;
 				}
-				DataGridViewTextBoxCell dataGridViewTextBoxCell3 = (DataGridViewTextBoxCell)this.Dg[5, i];
-				regInfo.ConfirmSec = Convert.ToUInt16(dataGridViewTextBoxCell3.Value);
-				DataGridViewTextBoxCell dataGridViewTextBoxCell4 = (DataGridViewTextBoxCell)this.Dg[6, i];
-				if (dataGridViewTextBoxCell4.Value == null)
+				DataGridViewTextBoxCell confirmSecCell = (DataGridViewTextBoxCell)this.Dg[5, i];
+				regInfo.ConfirmSec = Convert.ToUInt16(confirmSecCell.Value);
+				DataGridViewTextBoxCell highSmsCell = (DataGridViewTextBoxCell)this.Dg[6, i];
+				if (highSmsCell.Value == null)
 				{
-					num2 = 0;
+					byteCount = 0;
 				}
 				else
 				{
-					bytes = Encoding.Unicode.GetBytes(dataGridViewTextBoxCell4.Value.ToString());
-					num2 = bytes.Length;
+					bytes = Encoding.Unicode.GetBytes(highSmsCell.Value.ToString());
+					byteCount = bytes.Length;
 				}
-				if (num2 > 40)
+				if (byteCount > 40)
 				{
-					num2 = 40;
+					byteCount = 40;
 				}
-				for (j = 0; j < num2; j++)
+				for (j = 0; j < byteCount; j++)
 				{
 					regInfo.HighSms[j] = bytes[j];
 				}
@@ -295,21 +295,21 @@ namespace MelroVo.Slave
 					regInfo.HighSms[j] = 0;
 					j++;
 				}
-				DataGridViewTextBoxCell dataGridViewTextBoxCell5 = (DataGridViewTextBoxCell)this.Dg[6, i];
-				if (dataGridViewTextBoxCell5.Value == null)
+				DataGridViewTextBoxCell lowSmsSourceCell = (DataGridViewTextBoxCell)this.Dg[6, i];
+				if (lowSmsSourceCell.Value == null)
 				{
-					num2 = 0;
+					byteCount = 0;
 				}
 				else
 				{
-					bytes = Encoding.Unicode.GetBytes(dataGridViewTextBoxCell5.Value.ToString());
-					num2 = bytes.Length;
+					bytes = Encoding.Unicode.GetBytes(lowSmsSourceCell.Value.ToString());
+					byteCount = bytes.Length;
 				}
-				if (num2 > 40)
+				if (byteCount > 40)
 				{
-					num2 = 40;
+					byteCount = 40;
 				}
-				for (j = 0; j < num2; j++)
+				for (j = 0; j < byteCount; j++)
 				{
 					regInfo.LowSms[j] = bytes[j];
 				}
@@ -318,21 +318,21 @@ namespace MelroVo.Slave
 					regInfo.LowSms[j] = 0;
 					j++;
 				}
-				DataGridViewTextBoxCell dataGridViewTextBoxCell6 = (DataGridViewTextBoxCell)this.Dg[7, i];
-				if (dataGridViewTextBoxCell6.Value == null)
+				DataGridViewTextBoxCell recoverSmsCell = (DataGridViewTextBoxCell)this.Dg[7, i];
+				if (recoverSmsCell.Value == null)
 				{
-					num2 = 0;
+					byteCount = 0;
 				}
 				else
 				{
-					bytes = Encoding.Unicode.GetBytes(dataGridViewTextBoxCell6.Value.ToString());
-					num2 = bytes.Length;
+					bytes = Encoding.Unicode.GetBytes(recoverSmsCell.Value.ToString());
+					byteCount = bytes.Length;
 				}
-				if (num2 > 40)
+				if (byteCount > 40)
 				{
-					num2 = 40;
+					byteCount = 40;
 				}
-				for (j = 0; j < num2; j++)
+				for (j = 0; j < byteCount; j++)
 				{
 					regInfo.RecoverSms[j] = bytes[j];
 				}
@@ -341,10 +341,10 @@ namespace MelroVo.Slave
 					regInfo.RecoverSms[j] = 0;
 					j++;
 				}
-				regInfo.RegAddr = Convert.ToUInt16(dataGridViewTextBoxCell.Value);
+				regInfo.RegAddr = Convert.ToUInt16(mapAddressCell.Value);
 				regInfo.ratio = 1.0;
 				regInfo.DevID = this.DevID;
-				cache.ArrReg[num] = regInfo;
+				cache.ArrReg[regIndex] = regInfo;
 			}
 			base.Close();
 		}
