@@ -11,19 +11,19 @@ namespace MelroVo
             public MODBUSRESULT ReadDinInfo()
             {
                 MODBUSRESULT ret;
-                string text = "";
+                string reply = "";
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
                         for (int i = 0; i < 10; i++)
                         {
-                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 0, 1), DIN_current_value);
-                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 1, 1), DIN_current_value);
-                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 2, 1), DIN_current_value);
-                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 3, 1), DIN_current_value);
+                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 0, 1), DIN_current_value);
+                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 1, 1), DIN_current_value);
+                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 2, 1), DIN_current_value);
+                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 3, 1), DIN_current_value);
                         }
                         return MODBUSRESULT.OK;
                     }
@@ -39,21 +39,21 @@ namespace MelroVo
 
             public MODBUSRESULT ReadCurrData()
             {
-                string text = "";
-                text = "";
+                string reply = "";
+                reply = "";
 
-                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x04, DIN_current_value, 0x12, out text);
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x04, DIN_current_value, 0x12, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            _DIN_current[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
+                            _DIN_current[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, i, 1), DIN_current_value);
                         }
                         for (int i = 0; i < 4; i++)
                         {
-                            _DIN_Curr_Counter[i] = Convert.ToUInt32(Modbus.GetRegValue(text, (10) + (2 * i), 2), DIN_current_value);
+                            _DIN_Curr_Counter[i] = Convert.ToUInt32(Modbus.GetRegValue(reply, (10) + (2 * i), 2), DIN_current_value);
                         }
                         return MODBUSRESULT.OK;
                     }
@@ -70,18 +70,18 @@ namespace MelroVo
 
             public MODBUSRESULT Read()
             {
-                string text = "";
-                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out text);
+                string reply = "";
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
-                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 8), 1), DIN_current_value);
-                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 16), 1), DIN_current_value);
-                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 24), 1), DIN_current_value);
+                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, i, 1), DIN_current_value);
+                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 8), 1), DIN_current_value);
+                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 16), 1), DIN_current_value);
+                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 24), 1), DIN_current_value);
                         }
                     }
                     catch
@@ -94,84 +94,84 @@ namespace MelroVo
 
                 byte[] chTemp = new byte[2];
 
-                text = "";
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Counter_Starting_valueH_address, 18, out text);
+                reply = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Counter_Starting_valueH_address, 18, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
-                    System.Diagnostics.Trace.WriteLine(text);
+                    System.Diagnostics.Trace.WriteLine(reply);
 
                     try
                     {
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 0, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 1, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 0, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 1, 1), DIN_current_value);
                         _DIN_Counter2[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 2, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 3, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 2, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 3, 1), DIN_current_value);
                         _DIN_Counter2[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 4, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 5, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 4, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 5, 1), DIN_current_value);
                         _DIN_Counter2[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 6, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 7, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 6, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 7, 1), DIN_current_value);
                         _DIN_Counter2[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 8, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 9, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 8, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 9, 1), DIN_current_value);
                         _DIN_Counter2[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 10, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 11, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 10, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 11, 1), DIN_current_value);
                         _DIN_Counter2[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 12, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 13, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 12, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 13, 1), DIN_current_value);
                         _DIN_Counter3[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 14, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 15, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 14, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 15, 1), DIN_current_value);
                         _DIN_Counter3[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 16, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 17, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 16, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 17, 1), DIN_current_value);
                         _DIN_Counter3[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 18, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 19, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 18, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 19, 1), DIN_current_value);
                         _DIN_Counter3[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 20, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 21, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 20, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 21, 1), DIN_current_value);
                         _DIN_Counter3[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 22, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 23, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 22, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 23, 1), DIN_current_value);
                         _DIN_Counter3[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 24, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 25, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 24, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 25, 1), DIN_current_value);
                         _DIN_Counter4[0] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 26, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 27, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 26, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 27, 1), DIN_current_value);
                         _DIN_Counter4[1] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 28, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 29, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 28, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 29, 1), DIN_current_value);
                         _DIN_Counter4[2] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 30, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 31, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 30, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 31, 1), DIN_current_value);
                         _DIN_Counter4[3] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 32, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 33, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 32, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 33, 1), DIN_current_value);
                         _DIN_Counter4[4] = (ushort)((chTemp[0] << 8) + chTemp[1]);
 
-                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(text, 34, 1), DIN_current_value);
-                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(text, 35, 1), DIN_current_value);
+                        chTemp[0] = Convert.ToByte(Modbus.GetByteValue(reply, 34, 1), DIN_current_value);
+                        chTemp[1] = Convert.ToByte(Modbus.GetByteValue(reply, 35, 1), DIN_current_value);
                         _DIN_Counter4[5] = (ushort)((chTemp[0] << 8) + chTemp[1]);
                     }
                     catch
@@ -182,14 +182,14 @@ namespace MelroVo
                 else
                     return ret;
 
-                text = "";
+                reply = "";
                 string wdata = "";
 
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr0, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -200,7 +200,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                                 break;
                             bytes[0] = Convert.ToByte(xx.Substring(0, 2), DIN_current_value);
@@ -222,7 +222,7 @@ namespace MelroVo
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr0, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -233,7 +233,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -260,12 +260,12 @@ namespace MelroVo
 
 
                 //interval 1
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr1, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -276,7 +276,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -301,12 +301,12 @@ namespace MelroVo
                 else
                     return ret;
 
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr1, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -317,7 +317,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -343,12 +343,12 @@ namespace MelroVo
                     return ret;
 
                 //interval 2
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr2, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -360,7 +360,7 @@ namespace MelroVo
                         {
 
                             string xx = "";
-                            xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -386,12 +386,12 @@ namespace MelroVo
                     return ret;
 
 
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr2, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -402,7 +402,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -430,12 +430,12 @@ namespace MelroVo
 
 
                 //interval 3
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr3, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -446,7 +446,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -471,12 +471,12 @@ namespace MelroVo
                 else
                     return ret;
 
-                text = "";
+                reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr3, 0x80);
                 objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                 System.Threading.Thread.Sleep(30);
 
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -487,7 +487,7 @@ namespace MelroVo
                         for (int j = 0; j < 0x40; j++)
                         {
 
-                            string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                            string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                             if (xx == "0000")
                             {
                                 break;
@@ -515,12 +515,12 @@ namespace MelroVo
                 wdata = "";
                 for (int i = 0; i < 8; i++)
                 {
-                    text = "";
+                    reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + i * 0x80 * 3), 0x80);
                     objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                     System.Threading.Thread.Sleep(30);
 
-                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                     if (ret == MODBUSRESULT.OK)
                     {
                         try
@@ -531,7 +531,7 @@ namespace MelroVo
                             for (int j = 0; j < 0x40; j++)
                             {
 
-                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                                 if (xx == "0000")
                                 {
                                     break;
@@ -557,12 +557,12 @@ namespace MelroVo
                         return ret;
 
                     //告警文字
-                    text = "";
+                    reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 1) * 0x80), 0x80);
                     objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                     System.Threading.Thread.Sleep(30);
 
-                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                     if (ret == MODBUSRESULT.OK)
                     {
                         try
@@ -573,7 +573,7 @@ namespace MelroVo
                             for (int j = 0; j < 0x40; j++)
                             {
 
-                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                                 if (xx == "0000")
                                 {
                                     break;
@@ -599,12 +599,12 @@ namespace MelroVo
                         return ret;
 
 
-                    text = "";
+                    reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 2) * 0x80), 0x80);
                     objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
                     System.Threading.Thread.Sleep(30);
 
-                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out text);
+                    ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                     if (ret == MODBUSRESULT.OK)
                     {
                         try
@@ -615,7 +615,7 @@ namespace MelroVo
                             for (int j = 0; j < 0x40; j++)
                             {
 
-                                string xx = Modbus.GetByteValue(text, 2 * j, 2);
+                                string xx = Modbus.GetByteValue(reply, 2 * j, 2);
                                 if (xx == "0000")
                                 {
                                     break;
@@ -642,15 +642,15 @@ namespace MelroVo
                 }
 
                 //DIN2-4 Debounce
-                text = "";
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Debounce_address, 3, out text);
+                reply = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN2_Debounce_address, 3, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
-                        _DIN2_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 0, 1), DIN_current_value);
-                        _DIN3_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 1, 1), DIN_current_value);
-                        _DIN4_Debounce = Convert.ToUInt16(Modbus.GetRegValue(text, 2, 1), DIN_current_value);
+                        _DIN2_Debounce = Convert.ToUInt16(Modbus.GetRegValue(reply, 0, 1), DIN_current_value);
+                        _DIN3_Debounce = Convert.ToUInt16(Modbus.GetRegValue(reply, 1, 1), DIN_current_value);
+                        _DIN4_Debounce = Convert.ToUInt16(Modbus.GetRegValue(reply, 2, 1), DIN_current_value);
 
                         return MODBUSRESULT.OK;
                     }
@@ -666,18 +666,18 @@ namespace MelroVo
 
             public MODBUSRESULT Export_Read()
             {
-                string text = "";
-                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out text);
+                string reply = "";
+                MODBUSRESULT ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, DIN1_Status_address, 0x20, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(text, i, 1), DIN_current_value);
-                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 8), 1), DIN_current_value);
-                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 16), 1), DIN_current_value);
-                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i + 24), 1), DIN_current_value);
+                            _DIN_Status[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, i, 1), DIN_current_value);
+                            _DIN_Confirm_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 8), 1), DIN_current_value);
+                            _DIN_Two_intervals_Alarm_Time[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 16), 1), DIN_current_value);
+                            _DIN_Counter1[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i + 24), 1), DIN_current_value);
                         }
                     }
                     catch
@@ -688,18 +688,18 @@ namespace MelroVo
                 else
                     return ret;
 
-                text = "";
-                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out text);
+                reply = "";
+                ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, TEL1_DIN_Interval_send_time_address, 0x28, out reply);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
                     {
                         for (int i = 0; i < 10; i++)
                         {
-                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 0, 1), DIN_current_value);
-                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 1, 1), DIN_current_value);
-                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 2, 1), DIN_current_value);
-                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(text, (i * 4) + 3, 1), DIN_current_value);
+                            _TransTime[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 0, 1), DIN_current_value);
+                            _Trans_Times[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 1, 1), DIN_current_value);
+                            _AlarmSMS[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 2, 1), DIN_current_value);
+                            _DINDialing[i] = Convert.ToUInt16(Modbus.GetRegValue(reply, (i * 4) + 3, 1), DIN_current_value);
                         }
                         return MODBUSRESULT.OK;
                     }
