@@ -188,6 +188,7 @@ namespace MelroVo
             }
             public MODBUSRESULT Import_Write()
             {
+                MODBUSRESULT fResult;
                 string CustomData = "";
                 UInt32 usdata;
                 for (int i = 0; i < 8; i++)
@@ -226,7 +227,8 @@ namespace MelroVo
                     CustomData += usdata.ToString("X4");
 
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, AIN1_Status_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, AIN1_Status_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 10; i++)
@@ -596,6 +598,7 @@ namespace MelroVo
             }
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
 
 
 
@@ -622,7 +625,8 @@ namespace MelroVo
                     tmp = Convert.ToUInt16(_DOUT_Close_Frequency[i]);
                     CustomData += tmp.ToString("X4");
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Status_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Status_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 CustomData = "";
                 for (int i = 0; i < 4; i++)
                 {
@@ -643,7 +647,8 @@ namespace MelroVo
                         CustomData += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Name_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Name_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
@@ -665,7 +670,8 @@ namespace MelroVo
                         CustomData += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_CLOSE_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_CLOSE_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
@@ -687,7 +693,8 @@ namespace MelroVo
                         CustomData += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT3_CLOSE_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT3_CLOSE_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
@@ -711,7 +718,8 @@ namespace MelroVo
                         CustomData += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_OPEN_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_OPEN_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
                 {
@@ -738,6 +746,7 @@ namespace MelroVo
             }
             public MODBUSRESULT Import_Write()
             {
+                MODBUSRESULT fResult;
 
 
                 string CustomData = "";
@@ -763,7 +772,8 @@ namespace MelroVo
                     tmp = Convert.ToUInt16(_DOUT_Close_Frequency[i]);
                     CustomData += tmp.ToString("X4");
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Status_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Status_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 CustomData = "";
                 for (int i = 0; i < 4; i++)
                 {
@@ -771,7 +781,8 @@ namespace MelroVo
                     CustomData += this._DOUT_NAME_UINT16[i];
 
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Name_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_Name_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
@@ -780,7 +791,8 @@ namespace MelroVo
                     CustomData += this._DOUT_CLOSE_DIS_NAME_UINT16[i];
 
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_CLOSE_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_CLOSE_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
@@ -789,14 +801,16 @@ namespace MelroVo
                     CustomData += this._DOUT_CLOSE_DIS_NAME_UINT16[i + 2];
 
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT3_CLOSE_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT3_CLOSE_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
                 {
                     CustomData += this._DOUT_OPEN_DIS_NAME_UINT16[i];
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_OPEN_DIS_address, CustomData);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, DOUT1_OPEN_DIS_address, CustomData);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 CustomData = "";
                 for (int i = 0; i < 2; i++)
                 {

@@ -544,6 +544,7 @@ namespace MelroVo
             /// <returns></returns>
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 //写原始数据寄存器
                 uint temp;
 
@@ -572,7 +573,8 @@ namespace MelroVo
                 dstDate += temp.ToString("X4");
                 temp = System.Convert.ToUInt16(this._Cloth_DISARM_TIME);
                 dstDate += temp.ToString("X4");
-                objMB.WriteMultiRegister(Addr.ToString("X2"), Equipment_DES_address, Basic_Settings_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), Equipment_DES_address, Basic_Settings_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //写120个byte的数据
                 dstDate = "";
@@ -604,6 +606,7 @@ namespace MelroVo
             /// <returns></returns>
             public MODBUSRESULT Import_Write()
             {
+                MODBUSRESULT fResult;
                 //写原始数据寄存器
                 uint temp;
                 string dstDate = "";
@@ -631,7 +634,8 @@ namespace MelroVo
                 dstDate += temp.ToString("X4");
                 temp = System.Convert.ToUInt16(this._Cloth_DISARM_TIME);
                 dstDate += temp.ToString("X4");
-                objMB.WriteMultiRegister(Addr.ToString("X2"), Equipment_DES_address, Basic_Settings_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), Equipment_DES_address, Basic_Settings_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 return objMB.WriteMultiRegister(Addr.ToString("X2"), Equipment_DES_address, Equipment_DES_address, _Equipment_DES_UINT16);
             }
 
@@ -916,6 +920,7 @@ namespace MelroVo
             /// <returns></returns>
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 //写原始数据寄存器
                 string dstDate = "";
                 //第1次独立写操作
@@ -943,7 +948,8 @@ namespace MelroVo
                         dstDate += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number1_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number1_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 //第2次独立写操作
                 dstDate = "";
                 for (int i = 5; i < 10; i++)
@@ -970,7 +976,8 @@ namespace MelroVo
                         dstDate += "00";
                     }
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number6_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number6_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 //第3次独立写操作
                 string dstDate1 = "";
                 for (int i = 0; i < 10; i++)
@@ -987,6 +994,7 @@ namespace MelroVo
             /// <returns></returns>
             public MODBUSRESULT Import_Write()
             {
+                MODBUSRESULT fResult;
                 //写原始数据寄存器
                 string dstDate = "";
                 //第1次独立写操作
@@ -997,7 +1005,8 @@ namespace MelroVo
                     //将对象中的数据导出给数据字符串
                     dstDate += _TEL_Number_UIMT16[i];
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number1_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number1_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 //第2次独立写操作
                 dstDate = "";
                 for (int i = 5; i < 10; i++)
@@ -1005,7 +1014,8 @@ namespace MelroVo
                     //将对象中的数据导出给数据字符串
                     dstDate += _TEL_Number_UIMT16[i];
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number6_address, dstDate);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TEL_Number6_address, dstDate);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 //第3次独立写操作
                 string dstDate1 = "";
                 for (int i = 0; i < 10; i++)

@@ -186,7 +186,8 @@ namespace MelroVo
                 string wdata = "";
 
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr0, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -220,7 +221,8 @@ namespace MelroVo
                     return ret;
 
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr0, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
                 if (ret == MODBUSRESULT.OK)
@@ -262,7 +264,8 @@ namespace MelroVo
                 //interval 1
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr1, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -303,7 +306,8 @@ namespace MelroVo
 
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr1, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -345,7 +349,8 @@ namespace MelroVo
                 //interval 2
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr2, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -388,7 +393,8 @@ namespace MelroVo
 
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr2, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -432,7 +438,8 @@ namespace MelroVo
                 //interval 3
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinIntervalAddr3, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -473,7 +480,8 @@ namespace MelroVo
 
                 reply = "";
                 wdata = LoadCustom(0x8380, (UInt32)DinTotalAddr3, 0x80);
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                if (ret != MODBUSRESULT.OK) return ret;
                 System.Threading.Thread.Sleep(30);
 
                 ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -517,7 +525,8 @@ namespace MelroVo
                 {
                     reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + i * 0x80 * 3), 0x80);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    if (ret != MODBUSRESULT.OK) return ret;
                     System.Threading.Thread.Sleep(30);
 
                     ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -559,7 +568,8 @@ namespace MelroVo
                     //告警文字
                     reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 1) * 0x80), 0x80);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    if (ret != MODBUSRESULT.OK) return ret;
                     System.Threading.Thread.Sleep(30);
 
                     ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);
@@ -601,7 +611,8 @@ namespace MelroVo
 
                     reply = "";
                     wdata = LoadCustom(0x8380, (UInt16)(0x7800 + (i * 3 + 2) * 0x80), 0x80);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    ret = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, wdata);
+                    if (ret != MODBUSRESULT.OK) return ret;
                     System.Threading.Thread.Sleep(30);
 
                     ret = objMB.ReadMultiRegister(Addr.ToString("X2"), 0x03, 0x1204, 0x40, out reply);

@@ -332,6 +332,7 @@ namespace MelroVo
             }
             public MODBUSRESULT Import_Write()
             {
+                MODBUSRESULT fResult;
                 string strBuffer = "";
                 uint value;
                 for (int i = 0; i < 8; i++)
@@ -354,7 +355,8 @@ namespace MelroVo
                     value = System.Convert.ToUInt16(_DIN_Counter1[i]);
                     strBuffer = strBuffer + value.ToString("X4");
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN1_Status_address, strBuffer);
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), DIN_current_value, DIN1_Status_address, strBuffer);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 strBuffer = "";
                 for (int i = 0; i < 10; i++)
                 {
@@ -660,7 +662,8 @@ namespace MelroVo
                 {
                     RetValue = "";
                    strBuffer= RemoteMCU.LoadCustom(0x8300, (uint)(AinRecovery_address + i * 3 * 128), 128);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                  
+                    fReturn = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                  
+                    if (fReturn != MODBUSRESULT.OK) return fReturn;
                     System.Threading.Thread.Sleep(30);
                     fReturn = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x3, 0x1204, 64, out RetValue);
                     if (fReturn == MODBUSRESULT.OK)
@@ -692,7 +695,8 @@ namespace MelroVo
 
                     RetValue = "";
                     strBuffer = RemoteMCU.LoadCustom(0x8300, (uint)(AinLow_address + i * 3 * 128), 128);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                 
+                    fReturn = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                 
+                    if (fReturn != MODBUSRESULT.OK) return fReturn;
                     System.Threading.Thread.Sleep(30);
                     fReturn = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x3, 0x1204, 64, out RetValue);
                     if (fReturn == MODBUSRESULT.OK)
@@ -724,7 +728,8 @@ namespace MelroVo
 
                     RetValue = "";
                     strBuffer = RemoteMCU.LoadCustom(0x8300, (uint)(AinHigh_address + i * 3 * 128), 128);
-                    objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                   
+                    fReturn = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strBuffer);                   
+                    if (fReturn != MODBUSRESULT.OK) return fReturn;
                     System.Threading.Thread.Sleep(30);
                     fReturn = RemoteMCU.objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x3, 0x1204, 64, out RetValue);
                     if (fReturn == MODBUSRESULT.OK)

@@ -14,6 +14,7 @@ namespace MelroVo
             /// </summary>
             public MODBUSRESULT Write()
             {
+                MODBUSRESULT fResult;
                 string strData = "";
                 string strText = "";
                 byte[] tbData = new byte[64];
@@ -37,7 +38,8 @@ namespace MelroVo
                 strText = LoadCustom(0x8200, EEP_COM1_address, i);                //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
 
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //-------------------写服务器IP及端口号1  MaxAlmInfo-----------------
                 strData = "";
@@ -85,7 +87,8 @@ namespace MelroVo
 
                 strText = LoadCustom(0x8200, EEP_COM1_address + MaxAlmInfo, (ushort)MaxAlmInfo);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //-------------------MQTT连接字段 ClientId Usename Password-----------
                 strData = "";
@@ -136,7 +139,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x800, 64 * 3);                //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //-------------------MQTT连接字段 MQTT发布信息 MQTT服务器发布主题-----------
 
@@ -174,7 +178,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x8C0, 64 * 2);                //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //-------------------APN用户名 密码-----------------
                 strData = "";
@@ -227,7 +232,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + MaxAlmInfo * 3, 64 * 3);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
 
                 //-------------------上下线报文 心跳报文 心跳响应-----------------
@@ -269,7 +275,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x200, 64);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //注册包响应
                 strData = "";
@@ -309,7 +316,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x240, 64);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //下线包
                 strData = "";
@@ -349,7 +357,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x280, 64);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //心跳包
                 strData = "";
@@ -389,7 +398,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x2C0, 64);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //心跳包响应
                 strData = "";
@@ -429,7 +439,8 @@ namespace MelroVo
                 }
                 strText = LoadCustom(0x8200, EEP_COM1_address + 0x300, 64);         //组合报文头信息
                 strData = strData.Insert(0, strText);                       //合并报文头与整理报文数据
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, strData);      //写
+                if (fResult != MODBUSRESULT.OK) return fResult;
 
                 //----------------断线重发次数----------------------
                 strData = "";

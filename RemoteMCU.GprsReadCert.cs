@@ -43,7 +43,8 @@ namespace MelroVo
                 }
                 str = "";
                 Wrstr = LoadCustom(0x8300, (uint)(HW_YUN_CERT_INDEX_address + 6), 32);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 0x10, out str);
@@ -73,10 +74,15 @@ namespace MelroVo
                     }
 
                 }
+                else
+                {
+                    return ret;
+                }
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, (uint)HW_DEVICE_ID_address, 160);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 0x60, out str);
@@ -132,9 +138,14 @@ namespace MelroVo
                     }
 
                 }
+                else
+                {
+                    return ret;
+                }
                 str = "";
                 Wrstr = LoadCustom(0x8300, (uint)ALI_DEVICE_NAME_address, 160);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 0x60, out str);
@@ -199,10 +210,11 @@ namespace MelroVo
                 byte[] by = new byte[2];
 
                 Wrstr = LoadCustom(0x8300, 0xA000, 10);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                MODBUSRESULT ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
-                MODBUSRESULT ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 5, out str);
+                ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 5, out str);
                 if (ret == MODBUSRESULT.OK)
                 {
                     try
@@ -240,7 +252,8 @@ namespace MelroVo
                 }
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA040, RemoteMCU.MaxAlmInfo);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 0x40, out str);
@@ -302,7 +315,8 @@ namespace MelroVo
                 }
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA800, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -339,7 +353,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA840, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -376,7 +391,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA880, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -412,7 +428,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA8C0, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -449,7 +466,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA900, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -484,7 +502,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA0C0, MaxGprsContent);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 30, out str);
@@ -519,7 +538,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA100, MaxGprsContent);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 30, out str);
@@ -555,7 +575,8 @@ namespace MelroVo
                 str = "";
 
                 Wrstr = LoadCustom(0x8300, 0xA140, MaxGprsContent);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 30, out str);
@@ -589,7 +610,8 @@ namespace MelroVo
                 }
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA200, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -629,7 +651,8 @@ namespace MelroVo
                 str = "";
 
                 Wrstr = LoadCustom(0x8300, 0xA240, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -670,7 +693,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA280, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -709,7 +733,8 @@ namespace MelroVo
 
                 str = "";
                 Wrstr = LoadCustom(0x8300, 0xA2C0, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -747,7 +772,8 @@ namespace MelroVo
                 str = "";
 
                 Wrstr = LoadCustom(0x8300, 0xA300, 0x40);
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, Wrstr);
+                if (ret != MODBUSRESULT.OK) return ret;
                 //获取数据
                 System.Threading.Thread.Sleep(200);
                 ret = objMB.ReadMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x03, 0x1204, 32, out str);
@@ -822,7 +848,8 @@ namespace MelroVo
 
                 lb_val = (UInt16)_Hw_connect_mode;
                 str += lb_val.ToString("X4");
-                objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x5F, str);
+                MODBUSRESULT ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x5F, str);
+                if (ret != MODBUSRESULT.OK) return ret;
 
 
                 str = "";
@@ -883,7 +910,7 @@ namespace MelroVo
 
                 Wrstr = LoadCustom(0x8200, (uint)HW_DEVICE_ID_address, 160);
                 str = str.Insert(0, Wrstr);
-                MODBUSRESULT ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
                 if (ret != MODBUSRESULT.OK)
                 {
                     return ret;
@@ -946,6 +973,7 @@ namespace MelroVo
                 Wrstr = LoadCustom(0x8200, (uint)ALI_DEVICE_NAME_address, 160);
                 str = str.Insert(0, Wrstr);
                 ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                if (ret != MODBUSRESULT.OK) return ret;
                 if (_Hw_connect_mode == 1)
                 {
                     str = "0000";
@@ -953,6 +981,7 @@ namespace MelroVo
                     Wrstr = LoadCustom(0x8200, (uint)HW_YUN_CERT_INDEX_address, 2);
                     str = str.Insert(0, Wrstr);
                     ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                    if (ret != MODBUSRESULT.OK) return ret;
 
                     if (_Hw_device_cert_update == 1)
                     {
@@ -970,6 +999,7 @@ namespace MelroVo
                         Wrstr = LoadCustom(0x8200, (uint)(HW_YUN_CERT_INDEX_address + 2), 2);
                         str = str.Insert(0, Wrstr);
                         ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                        if (ret != MODBUSRESULT.OK) return ret;
 
                     }
 
@@ -989,6 +1019,7 @@ namespace MelroVo
                         Wrstr = LoadCustom(0x8200, (uint)(HW_YUN_CERT_INDEX_address + 4), 2);
                         str = str.Insert(0, Wrstr);
                         ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                        if (ret != MODBUSRESULT.OK) return ret;
 
                     }
 
@@ -1015,6 +1046,7 @@ namespace MelroVo
                     Wrstr = LoadCustom(0x8200, (uint)(HW_YUN_CERT_INDEX_address + 6), 32);
                     str = str.Insert(0, Wrstr);
                     ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                    if (ret != MODBUSRESULT.OK) return ret;
 
 
                     if (_Hw_device_cert_update == 1 && _Hw_device_cert != null)
@@ -1035,6 +1067,7 @@ namespace MelroVo
                             Wrstr = LoadCustom(0x8200, (uint)(HW_YUN_CERT_2_address + cpylength_sum), (byte)cpylength);
                             str = str.Insert(0, Wrstr);
                             ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                            if (ret != MODBUSRESULT.OK) return ret;
 
                             cpylength_sum += cpylength;
                         }
@@ -1058,6 +1091,7 @@ namespace MelroVo
                             Wrstr = LoadCustom(0x8200, (uint)(HW_YUN_CERT_3_address + cpylength_sum), (byte)cpylength);
                             str = str.Insert(0, Wrstr);
                             ret = objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x1200, str);
+                            if (ret != MODBUSRESULT.OK) return ret;
                             cpylength_sum += cpylength;
 
                         }

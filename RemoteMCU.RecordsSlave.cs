@@ -660,10 +660,12 @@ namespace MelroVo
 
             public MODBUSRESULT SetCoilCtrlCommand05()
             {
+                MODBUSRESULT fResult;
                 string hex = "";
                 ushort value = 0;
                 hex = value.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                fResult = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 value = 1;
                 hex = value.ToString("X4");
                 return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
@@ -671,10 +673,12 @@ namespace MelroVo
 
             public MODBUSRESULT SetCoilCtrlCommand15()
             {
+                MODBUSRESULT fResult;
                 string hex = "";
                 ushort value = 1;
                 hex = value.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                fResult = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22f, hex);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 value = 1;
                 hex = value.ToString("X4");
                 return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
@@ -682,10 +686,12 @@ namespace MelroVo
 
             public MODBUSRESULT SetHldCtrlCommand06()
             {
+                MODBUSRESULT fResult;
                 string hex = "";
                 ushort value = 0;
                 hex = value.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                fResult = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 value = 1;
                 hex = value.ToString("X4");
                 return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);
@@ -693,10 +699,12 @@ namespace MelroVo
 
             public MODBUSRESULT SetHldCtrlCommand16()
             {
+                MODBUSRESULT fResult;
                 string hex = "";
                 ushort value = 1;
                 hex = value.ToString("X4");
-                RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                fResult = RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x22e, hex);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 value = 1;
                 hex = value.ToString("X4");
                 return RemoteMCU.objMB.WriteMultiRegister(RemoteMCU.Addr.ToString("X2"), 0x10, 0x4f, hex);

@@ -476,11 +476,12 @@ namespace MelroVo
 
                 flagStr = LoadCustom(0x8300, (UInt32)A_CLOUD_CONFIG, MAX_CLOUD_CONFIG_INFO);
 
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, flagStr);
+                MODBUSRESULT mr = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x1200, flagStr);
+                if (mr != MODBUSRESULT.OK) return mr;
 
                 System.Threading.Thread.Sleep(30);
                 string addr = Addr.ToString("X2");
-                MODBUSRESULT mr = objMB.ReadMultiRegister(addr, 3, 0x1204, 51, out regdata);
+                mr = objMB.ReadMultiRegister(addr, 3, 0x1204, 51, out regdata);
                 if (mr == MODBUSRESULT.OK)
                 {
                     try
@@ -679,8 +680,9 @@ namespace MelroVo
                 temp1 = Convert.ToUInt16(_WriteEn);
                 temp += temp1.ToString("X4");
 
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, RTU_YEAR_address,
+                MODBUSRESULT fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, RTU_YEAR_address,
     temp);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 temp = "";
                 temp1 = Convert.ToInt16(_TimeZoneDir);
                 temp += temp1.ToString("X4");
@@ -688,8 +690,9 @@ namespace MelroVo
                 {
                     temp += _TimeZone[i].ToString("X2");
                 }
-                objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TimeZoneDir_Add,
+                fResult = objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, TimeZoneDir_Add,
     temp);
+                if (fResult != MODBUSRESULT.OK) return fResult;
                 return objMB.WriteMultiRegister(Addr.ToString("X2"), 0x10, 0x4f,
     "0001");
 

@@ -78,6 +78,44 @@ namespace MelroVo.Tests
             }
         }
 
+        // A reply lost midway (a busy or silent device) fails the whole transfer: each one that writes
+        // several blocks, or loads the flash window before it reads it, with the request whose reply is lost.
+        [Fact]
+        public void AReplyLostMidwayFailsTheTransfer()
+        {
+            using (Rtu rtu = new Rtu(connect: false, serve: false))
+            {
+                rtu.ServeLosing();
+                rtu.Connect();
+                Mcu.DEVICE_COF.Export_Read(); Mcu.TEL_COF.Export_Read(); Mcu.DOUT_COF.Export_Read(); Mcu.AINTRIGGER.Export_Read();   // the values a load writes
+                void Lost(int at, System.Func<MODBUSRESULT> transfer)
+                {
+                    rtu.LoseAt = at;
+                    MODBUSRESULT r = transfer();
+                    Assert.True(rtu.LoseAt == -1 && r != MODBUSRESULT.OK, transfer.Method.DeclaringType.Name + "." + transfer.Method.Name + ": " + r);
+                }
+                Lost(0x1200, Mcu.GPRS_COF.Write);
+                Lost(0x5F, Mcu.GPRS_COF.WriteCert);
+                Lost(0x60, Mcu.DOUT_COF.Write);
+                Lost(0x60, Mcu.DOUT_COF.Import_Write);
+                Lost(0x02, Mcu.DEVICE_COF.Write);
+                Lost(0x02, Mcu.DEVICE_COF.Import_Write);
+                Lost(0x320, Mcu.TEL_COF.Write);
+                Lost(0x320, Mcu.TEL_COF.Import_Write);
+                Lost(0xD0, Mcu.DINTRIGGER.Import_Write);
+                Lost(0x118, Mcu.AINTRIGGER.Import_Write);
+                Lost(0x200, Mcu.SysTimes_COF.Write);
+                Lost(0x22F, Mcu.SlaveReg.SetCoilCtrlCommand05);
+                Lost(0x22E, Mcu.SlaveReg.SetHldCtrlCommand06);
+                Lost(0x1200, Mcu.DINTRIGGER.Read);
+                Lost(0x1200, Mcu.AINTRIGGER.Read);
+                Lost(0x1200, Mcu.GPRS_COF.Read);
+                Lost(0x1200, Mcu.GPRS_COF.ReadCert);
+                Lost(0x1204, Mcu.GPRS_COF.ReadCert);
+                Lost(0x1200, Mcu.UserParaments.ReadCloudConf);
+            }
+        }
+
         [Fact]
         public void CloudSettingsRoundTrip()
         {
