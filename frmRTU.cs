@@ -1179,6 +1179,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DEVICE_COF.Export_Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());   //读取失败: 不导出旧值
 
             string[] s4 = { frmLogin.objMCU.DEVICE_COF.Basic_Settings.ToString() };
             csvData.Add(s4);
@@ -1210,6 +1211,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.TEL_COF.Export_Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s13 = { frmLogin.objMCU.TEL_COF.TEL_Number_Settings[0].ToString(), frmLogin.objMCU.TEL_COF.TEL_Number_Settings[1].ToString(), frmLogin.objMCU.TEL_COF.TEL_Number_Settings[2].ToString(),
             frmLogin.objMCU.TEL_COF.TEL_Number_Settings[3].ToString(),frmLogin.objMCU.TEL_COF.TEL_Number_Settings[4].ToString(),frmLogin.objMCU.TEL_COF.TEL_Number_Settings[5].ToString(),
             frmLogin.objMCU.TEL_COF.TEL_Number_Settings[6].ToString(),frmLogin.objMCU.TEL_COF.TEL_Number_Settings[7].ToString(),frmLogin.objMCU.TEL_COF.TEL_Number_Settings[8].ToString(),
@@ -1223,6 +1225,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DOUT_COF.Export_Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s19 = { frmLogin.objMCU.DOUT_COF.DOUT_Status[0].ToString(), frmLogin.objMCU.DOUT_COF.DOUT_Status[1].ToString(), frmLogin.objMCU.DOUT_COF.DOUT_Status[2].ToString(),
             frmLogin.objMCU.DOUT_COF.DOUT_Status[3].ToString()};
             csvData.Add(s19);
@@ -1250,6 +1253,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.CALLCTRL.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s27 = { frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[0].ToString(), frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[1].ToString(), frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[2].ToString(),
             frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[3].ToString(),frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[4].ToString(),frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[5].ToString(),
             frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[6].ToString(),frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[7].ToString(),frmLogin.objMCU.CALLCTRL.TEL1_SMS_CALL[8].ToString(),
@@ -1293,6 +1297,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DINTRIGGER.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s35 = { frmLogin.objMCU.DINTRIGGER.DIN_Status[0].ToString(), frmLogin.objMCU.DINTRIGGER.DIN_Status[1].ToString(), frmLogin.objMCU.DINTRIGGER.DIN_Status[2].ToString(),
             frmLogin.objMCU.DINTRIGGER.DIN_Status[3].ToString(),frmLogin.objMCU.DINTRIGGER.DIN_Status[4].ToString(),frmLogin.objMCU.DINTRIGGER.DIN_Status[5].ToString(),
             frmLogin.objMCU.DINTRIGGER.DIN_Status[6].ToString(),frmLogin.objMCU.DINTRIGGER.DIN_Status[7].ToString()};
@@ -1338,6 +1343,7 @@ namespace MelroVo
             csvData.Add(s56);
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DINTRIGGER.ReadDinInfo();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s38 = { frmLogin.objMCU.DINTRIGGER.AlarmSMS[0].ToString(), frmLogin.objMCU.DINTRIGGER.AlarmSMS[1].ToString(), frmLogin.objMCU.DINTRIGGER.AlarmSMS[2].ToString(),
             frmLogin.objMCU.DINTRIGGER.AlarmSMS[3].ToString(),frmLogin.objMCU.DINTRIGGER.AlarmSMS[4].ToString(),frmLogin.objMCU.DINTRIGGER.AlarmSMS[5].ToString(),
             frmLogin.objMCU.DINTRIGGER.AlarmSMS[6].ToString(), frmLogin.objMCU.DINTRIGGER.AlarmSMS[7].ToString(), frmLogin.objMCU.DINTRIGGER.AlarmSMS[8].ToString(),
@@ -1354,6 +1360,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.AINTRIGGER.Export_Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s42 = { frmLogin.objMCU.AINTRIGGER.AIN_Status[0].ToString(), frmLogin.objMCU.AINTRIGGER.AIN_Status[1].ToString(), frmLogin.objMCU.AINTRIGGER.AIN_Status[2].ToString(),
             frmLogin.objMCU.AINTRIGGER.AIN_Status[3].ToString(),frmLogin.objMCU.AINTRIGGER.AIN_Status[4].ToString(),frmLogin.objMCU.AINTRIGGER.AIN_Status[5].ToString(),
             frmLogin.objMCU.AINTRIGGER.AIN_Status[6].ToString(),frmLogin.objMCU.AINTRIGGER.AIN_Status[7].ToString()};
@@ -1408,6 +1415,7 @@ namespace MelroVo
             csvData.Add(s69);
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.AINTRIGGER.ReadAinInfo();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s114 = { frmLogin.objMCU.AINTRIGGER.AlarmSMS[0].ToString(), frmLogin.objMCU.AINTRIGGER.AlarmSMS[1].ToString(), frmLogin.objMCU.AINTRIGGER.AlarmSMS[2].ToString(),
             frmLogin.objMCU.AINTRIGGER.AlarmSMS[3].ToString(),frmLogin.objMCU.AINTRIGGER.AlarmSMS[4].ToString(),frmLogin.objMCU.AINTRIGGER.AlarmSMS[5].ToString(),
             frmLogin.objMCU.AINTRIGGER.AlarmSMS[6].ToString(), frmLogin.objMCU.AINTRIGGER.AlarmSMS[7].ToString(), frmLogin.objMCU.AINTRIGGER.AlarmSMS[8].ToString(),
@@ -1421,6 +1429,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.CLK_TIMER.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s46 = { frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[0].ToString(), frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[1].ToString(), frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[2].ToString(),
           frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[3].ToString(),frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[4].ToString(),frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[5].ToString(),
           frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[6].ToString(),frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[7].ToString(),frmLogin.objMCU.CLK_TIMER.Clock_Timer_TEL_WEEK[8].ToString(),
@@ -1439,6 +1448,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.SEC_TIMER.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s49 = { frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[0].ToString(), frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[1].ToString(), frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[2].ToString(),
             frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[3].ToString(),frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[4].ToString(),frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[5].ToString(),
             frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[6].ToString(),frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[7].ToString(),frmLogin.objMCU.SEC_TIMER.Second_Timer_TEL_WEEK[8].ToString(),
@@ -1463,6 +1473,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.COM_COF.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s79 = { frmLogin.objMCU.COM_COF.RS232_Data_bits.ToString() };
             csvData.Add(s79);
             string[] s80 = { frmLogin.objMCU.COM_COF.RS485_Data_bits.ToString() };
@@ -1522,6 +1533,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.GPRS_COF.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
 
 
             string[] s3 = { "0", "0", "0", "0" }; 
@@ -1654,6 +1666,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.ASSOCIATE.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s160 = { frmLogin.objMCU.ASSOCIATE.Event_Action[0].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[1].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[2].ToString(),
             frmLogin.objMCU.ASSOCIATE.Event_Action[3].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[4].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[5].ToString(),
             frmLogin.objMCU.ASSOCIATE.Event_Action[6].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[7].ToString(), frmLogin.objMCU.ASSOCIATE.Event_Action[8].ToString(),
@@ -1676,7 +1689,9 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.GPRS_COF.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             ret = frmLogin.objMCU.GPRS_COF.ReadCert();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s300 = { frmLogin.objMCU.GPRS_COF.GprsIp1, frmLogin.objMCU.GPRS_COF.GprsPort1.ToString() };
             csvData.Add(s300);
             string[] s301 = { frmLogin.objMCU.GPRS_COF.GprsIp2, frmLogin.objMCU.GPRS_COF.GprsPort2.ToString() };
@@ -1715,6 +1730,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.DINTRIGGER.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string hex = "";
             byte[] bts;
             int enter = 0;
@@ -1838,6 +1854,7 @@ namespace MelroVo
             csvData.Add(s343);
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.AINTRIGGER.Read();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             for (int i = 0; i < 8; i++)
             {
                 bts = System.Text.Encoding.Unicode.GetBytes(frmLogin.objMCU.AINTRIGGER.AinHigh[i]);
@@ -1955,6 +1972,7 @@ namespace MelroVo
 
             ret = MODBUSRESULT.NO_START;
             ret = frmLogin.objMCU.UserParaments.ReadCloudConf();
+            if (ret != MODBUSRESULT.OK) throw new Exception(ret.ToString());
             string[] s150z = { frmLogin.objMCU.UserParaments.CloudConfMode.ToString(), frmLogin.objMCU.UserParaments.CloudConfIp,frmLogin.objMCU.UserParaments.CloudConfPort.ToString(), frmLogin.objMCU.UserParaments.CloudConfToken };
             csvData.Add(s150z);
 

@@ -106,6 +106,17 @@ namespace MelroVo.Tests
                 Assert.Equal(a.Device.Flash.Skip(0xA000).Take(0x1000), b.Device.Flash.Skip(0xA000).Take(0x1000));
                 Assert.Equal(a.Device.Flash.Skip(0x41C00).Take(0x100), b.Device.Flash.Skip(0x41C00).Take(0x100));
             }
+
+            // A reply lost midway (the hour timers' read) fails the export, and no file is written.
+            using (Rtu c = new Rtu(connect: false, serve: false))
+            {
+                c.ServeLosing();
+                c.LoseAt = 0x1B0;
+                dir = Directory.CreateDirectory(Path.Combine(dir, "lost")).FullName;
+                Assert.Contains(FileMenu(c, dir, "exportToolStripMenuItem"), t => t.Contains("导出配置信息失败"));
+                Assert.Equal(-1, c.LoseAt);
+                Assert.False(File.Exists(Path.Combine(dir, "S275-RTU.blc")));
+            }
         }
 
         [Fact]
