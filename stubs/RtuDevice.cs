@@ -57,7 +57,8 @@ namespace MelroVo.Stubs
 
         // Reads requests from the line and answers them until the line closes. Two streams on the
         // same line: Mono's FileStream would write back bytes it had read ahead into its buffer.
-        public void Serve(Stream input, Stream output)
+        // `answer` stands in for Answer (a test's line that loses a reply).
+        public void Serve(Stream input, Stream output, Func<byte[], int, byte[]> answer = null)
         {
             byte[] buf = new byte[300];
             try
@@ -76,7 +77,7 @@ namespace MelroVo.Stubs
                     {
                         Fill(input, buf, 2, 6);
                     }
-                    byte[] reply = Answer(buf, n);
+                    byte[] reply = (answer ?? Answer)(buf, n);
                     if (reply != null)
                     {
                         output.Write(reply, 0, reply.Length);

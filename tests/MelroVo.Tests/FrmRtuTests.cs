@@ -108,9 +108,8 @@ namespace MelroVo.Tests
             }
 
             // A reply lost midway (the hour timers' read) fails the export, and no file is written.
-            using (Rtu c = new Rtu(connect: false, serve: false))
+            using (Rtu c = new Rtu(connect: false))
             {
-                c.ServeLosing();
                 c.LoseAt = 0x1B0;
                 dir = Directory.CreateDirectory(Path.Combine(dir, "lost")).FullName;
                 Assert.Contains(FileMenu(c, dir, "exportToolStripMenuItem"), t => t.Contains("导出配置信息失败"));

@@ -34,38 +34,19 @@ namespace MelroVo.Tests
             for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(stem + "-dev")); i++) Thread.Sleep(50);
             In = new FileStream(stem + "-dev", FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             Out = new FileStream(stem + "-dev", FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
-            if (serve) new Thread(() => Device.Serve(In, Out)) { IsBackground = true }.Start();
+            if (serve) new Thread(() => Device.Serve(In, Out, Answer)) { IsBackground = true }.Start();
             if (connect) Connect();
         }
 
-        // For serve: false. Serves the line as the device does, but the reply to the first request for
-        // register `start` made once LoseAt is set is lost on the line (the master sees a timeout).
+        // The reply to the next request for this register is lost on the line (the master sees a timeout).
         public int LoseAt = -1;
-        public void ServeLosing()
-        {
-            new Thread(() =>
-            {
-                byte[] buf = new byte[300];
-                try
-                {
-                    while (true)
-                    {
-                        Fill(buf, 0, 7);
-                        int n = buf[1] == 0x10 ? 9 + buf[6] : 8;
-                        Fill(buf, 7, n - 7);
-                        byte[] reply = Device.Answer(buf, n);
-                        if ((buf[2] << 8 | buf[3]) == LoseAt) { LoseAt = -1; continue; }
-                        if (reply != null) { Out.Write(reply, 0, reply.Length); Out.Flush(); }
-                    }
-                }
-                catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is EndOfStreamException) { }
-            }) { IsBackground = true }.Start();
-        }
 
-        void Fill(byte[] buf, int at, int count)
+        byte[] Answer(byte[] req, int n)
         {
-            for (int r; count > 0; at += r, count -= r)
-                if ((r = In.Read(buf, at, count)) <= 0) throw new EndOfStreamException();
+            byte[] reply = Device.Answer(req, n);
+            if ((req[2] << 8 | req[3]) != LoseAt) return reply;
+            LoseAt = -1;
+            return null;
         }
 
         public void Connect()

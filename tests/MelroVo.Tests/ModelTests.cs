@@ -83,10 +83,8 @@ namespace MelroVo.Tests
         [Fact]
         public void AReplyLostMidwayFailsTheTransfer()
         {
-            using (Rtu rtu = new Rtu(connect: false, serve: false))
+            using (Rtu rtu = new Rtu())
             {
-                rtu.ServeLosing();
-                rtu.Connect();
                 Mcu.DEVICE_COF.Export_Read(); Mcu.TEL_COF.Export_Read(); Mcu.DOUT_COF.Export_Read(); Mcu.AINTRIGGER.Export_Read();   // the values a load writes
                 void Lost(int at, System.Func<MODBUSRESULT> transfer)
                 {
